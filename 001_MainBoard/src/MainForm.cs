@@ -29,6 +29,8 @@ namespace MainBoard
         {
             InitializeComponent();
             loadUserInfo();
+            initCheckTimer();
+            startCheckTimer();
         }
 
         /// <summary>
@@ -94,6 +96,8 @@ namespace MainBoard
 
                     using (DMBaseEntities4SqlLite dbEngine = new DMBaseEntities4SqlLite())
                     {
+                        dbEngine.UserInfo.Attach(uInfo);
+                        dbEngine.ObjectStateManager.ChangeObjectState(uInfo, System.Data.Entity.EntityState.Modified);
                         dbEngine.SaveChanges();
                     }
 

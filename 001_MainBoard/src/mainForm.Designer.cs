@@ -364,6 +364,7 @@ namespace MainBoard
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "文管大师";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.SizeChanged += new System.EventHandler(this.MainForm_SizeChanged);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.contextMenuStrip.ResumeLayout(false);

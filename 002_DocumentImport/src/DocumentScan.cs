@@ -475,7 +475,7 @@ namespace DocumentImport
                     {
                         FileInfo fileInfo = new FileInfo(item);
                         // FilePath keeps the trailing backslash: "C:\docs\a.pdf" gives "C:\docs\".
-                        string strPath = fileInfo.FullName.Substring(0, fileInfo.FullName.LastIndexOf('\\') + 1);
+                        string strPath = fileInfo.FullName.Substring(0, fileInfo.FullName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                         UserDocument userDocument = new UserDocument();
                         userDocument.FileName = fileInfo.Name;
                         userDocument.FileSize = fileInfo.Length;

@@ -1,6 +1,6 @@
 namespace DocumentImport
 {
-    partial class Form1
+    partial class DocumentImport
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -12,10 +12,32 @@ using DocumentManagerCommon;
 
 namespace DocumentImport
 {
-    public partial class Form1 : Form
+    public partial class DocumentImport : Form
     {
         private List<String> serchDocType = new List<string>();
-        public Form1()
+        private List<SystemDocumentType> typeList = new List<SystemDocumentType>();
+        /// <summary>
+        /// Set when the window was opened on the files of a scan instead of a search.
+        /// </summary>
+        public bool IsImproted;
+
+        /// <summary>
+        /// The files handed in by the scan window fill the grid, so that 确定导入 stores them.
+        /// </summary>
+        public List<UserDocument> listUserDocument
+        {
+            set
+            {
+                DataTable dt = createFileTable();
+                foreach (UserDocument doc in value)
+                {
+                    dt.Rows.Add(doc.FileName, doc.FileSize.ToString(), doc.FileType, doc.ModifyDate, doc.CreateDate, doc.FilePath);
+                }
+                dataGridFileInfo.DataSource = dt;
+            }
+        }
+
+        public DocumentImport()
         {
             InitializeComponent();
             BindData();
@@ -36,6 +58,7 @@ namespace DocumentImport
                     // after a '|' must carry their own wildcard.
                     listOption.Add(new KeyValuePair<string, string>(item.TypeName, "*" + item.Suffix));
                     serchDocType.Add("*" + item.Suffix);
+                    typeList.Add(item);
                 }
             }
             cmbFindType.DataSource = listOption;
@@ -159,6 +182,7 @@ namespace DocumentImport
                         userDocument.ModifyDate = (DateTime)row["ModifyDate"];
                         userDocument.CreateDate = (DateTime)row["CreateDate"];
                         userDocument.MachineCode = macAddress;
+                        userDocument.TypeID = getTypeID(userDocument.DocName);
                         var sameDocument = from s in objSet
                                            where s.DocName == userDocument.DocName && s.DocPath == userDocument.DocPath
                                            select s;
@@ -242,6 +266,7 @@ namespace DocumentImport
                         userDocument.ModifyDate = (DateTime)row["ModifyDate"];
                         userDocument.CreateDate = (DateTime)row["CreateDate"];
                         userDocument.MachineCode = macAddress;
+                        userDocument.TypeID = getTypeID(userDocument.DocName);
                         objSet.AddObject(userDocument);
                     }
                     ctx.SaveChanges();
@@ -377,19 +402,7 @@ namespace DocumentImport
         /// </summary>
         private DataTable getAllFilesInfo(List<String> path, List<String> searchPattern, string fileName)
         {
-            DataTable dt = new DataTable();
-            DataColumn dc1 = new DataColumn("FileName", Type.GetType("System.String"));
-            DataColumn dc2 = new DataColumn("FileSize", Type.GetType("System.String"));
-            DataColumn dc3 = new DataColumn("FileType", Type.GetType("System.String"));
-            DataColumn dc4 = new DataColumn("ModifyDate", Type.GetType("System.DateTime"));
-            DataColumn dc5 = new DataColumn("CreateDate", Type.GetType("System.DateTime"));
-            DataColumn dc6 = new DataColumn("FilePath", Type.GetType("System.String"));
-            dt.Columns.Add(dc1);
-            dt.Columns.Add(dc2);
-            dt.Columns.Add(dc3);
-            dt.Columns.Add(dc4);
-            dt.Columns.Add(dc5);
-            dt.Columns.Add(dc6);
+            DataTable dt = createFileTable();
             
             // Returns null, not an empty table, when there are no folders or no patterns.
             // btnFind_Click checks for this.
@@ -457,11 +470,41 @@ namespace DocumentImport
                     // FilePath keeps the trailing backslash, so "C:\docs\a.txt" gives "C:\docs\".
                     // The folder naming and parent matching in resetFolderAndMapping depend on
                     // this.
-                    dr["FilePath"] = fileinfo.FullName.Substring(0, fileinfo.FullName.LastIndexOf('\\') + 1);
+                    dr["FilePath"] = fileinfo.FullName.Substring(0, fileinfo.FullName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     dt.Rows.Add(dr);
                 }
             }
             return dt;
+        }
+
+        /// <summary>
+        /// The file table that a search fills and the grid shows.
+        /// </summary>
+        private DataTable createFileTable()
+        {
+            DataTable dt = new DataTable();
+            DataColumn dc1 = new DataColumn("FileName", Type.GetType("System.String"));
+            DataColumn dc2 = new DataColumn("FileSize", Type.GetType("System.String"));
+            DataColumn dc3 = new DataColumn("FileType", Type.GetType("System.String"));
+            DataColumn dc4 = new DataColumn("ModifyDate", Type.GetType("System.DateTime"));
+            DataColumn dc5 = new DataColumn("CreateDate", Type.GetType("System.DateTime"));
+            DataColumn dc6 = new DataColumn("FilePath", Type.GetType("System.String"));
+            dt.Columns.Add(dc1);
+            dt.Columns.Add(dc2);
+            dt.Columns.Add(dc3);
+            dt.Columns.Add(dc4);
+            dt.Columns.Add(dc5);
+            dt.Columns.Add(dc6);
+            return dt;
+        }
+
+        /// <summary>
+        /// The type whose suffix ends with the file's extension, as the move window matches it.
+        /// </summary>
+        private long getTypeID(string fileName)
+        {
+            SystemDocumentType type = typeList.FirstOrDefault(c => c.Suffix.EndsWith(Path.GetExtension(fileName), StringComparison.CurrentCultureIgnoreCase));
+            return type == null ? 0 : type.TypeID;
         }
         #endregion
 
@@ -502,7 +545,7 @@ namespace DocumentImport
                     var folders = ctx.OSFolder;
                     foreach (var itemfolder in folders)
                     {
-                        var parentpath = itemfolder.FolderPath.Split('\\');
+                        var parentpath = itemfolder.FolderPath.Split(Path.DirectorySeparatorChar);
                         // Because FolderPath ends in a backslash, the last split element is empty
                         // and the one before it is the folder name. "C:\docs\sub\" gives "sub" and
                         // "C:\" gives "C:".
@@ -516,7 +559,7 @@ namespace DocumentImport
                         // backslash equals this path. For "C:\docs\sub\", that is "C:\docs\". A
                         // folder whose parent holds no documents has no row to match, so its
                         // ParentID stays -1.
-                        var parentfolder = folderarry.Where(w => itemfolder.FolderPath == w.FolderPath + itemfolder.FolderName + "\\").FirstOrDefault();
+                        var parentfolder = folderarry.Where(w => itemfolder.FolderPath == w.FolderPath + itemfolder.FolderName + Path.DirectorySeparatorChar).FirstOrDefault();
                         if (parentfolder!=null)
                         {
                             itemfolder.ParentID = parentfolder.FolderID;

@@ -4,10 +4,10 @@ namespace DMCommon4SqlLite
     /// Audit entry tied to one UserDocuments row through FK_AuditLog_0. It serializes as a
     /// reference so object graphs with cycles survive DataContract serialization.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="AuditLog")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="AuditLog")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class AuditLog : global::System.Data.Objects.DataClasses.EntityObject
+    public class AuditLog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new AuditLog object.
@@ -27,7 +27,7 @@ namespace DMCommon4SqlLite
         }
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 LogId
         {
@@ -44,14 +44,14 @@ namespace DMCommon4SqlLite
                 {
                     ReportPropertyChanging("LogId");
                     // For a value type, SetValidValue just returns the value it is given.
-                    _LogId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _LogId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("LogId");
                 }
             }
         }
         private global::System.Int64 _LogId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LogDate
         {
@@ -62,13 +62,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("LogDate");
-                _LogDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LogDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LogDate");
             }
         }
         private global::System.DateTime _LogDate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 LogType
         {
@@ -79,13 +79,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("LogType");
-                _LogType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LogType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LogType");
             }
         }
         private global::System.Int64 _LogType;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LogDetail
         {
@@ -98,13 +98,13 @@ namespace DMCommon4SqlLite
                 ReportPropertyChanging("LogDetail");
                 // The second argument true lets LogDetail be null. The non-nullable string setters
                 // in other entities pass false and throw on null.
-                _LogDetail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LogDetail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LogDetail");
             }
         }
         private global::System.String _LogDetail;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 DocumentID
         {
@@ -118,7 +118,7 @@ namespace DMCommon4SqlLite
                 // This scalar and the UserDocuments reference describe the same link, so setting
                 // both with conflicting values leaves the relationship ambiguous until the context
                 // fixes it up.
-                _DocumentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocumentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocumentID");
             }
         }
@@ -127,7 +127,7 @@ namespace DMCommon4SqlLite
     
         #region Navigation Properties
     
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_AuditLog_0", "UserDocuments")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_AuditLog_0", "UserDocuments")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -137,20 +137,20 @@ namespace DMCommon4SqlLite
             {
                 // Reading .Value loads the related document lazily if it is not yet loaded. On a
                 // detached entity it may return null instead.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserDocuments>("DMBaseModel4SqlLite.FK_AuditLog_0", "UserDocuments").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserDocuments>("DMBaseModel4SqlLite.FK_AuditLog_0", "UserDocuments").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserDocuments>("DMBaseModel4SqlLite.FK_AuditLog_0", "UserDocuments").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserDocuments>("DMBaseModel4SqlLite.FK_AuditLog_0", "UserDocuments").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<UserDocuments> UserDocumentsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<UserDocuments> UserDocumentsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserDocuments>("DMBaseModel4SqlLite.FK_AuditLog_0", "UserDocuments");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserDocuments>("DMBaseModel4SqlLite.FK_AuditLog_0", "UserDocuments");
             }
             set
             {
@@ -159,7 +159,7 @@ namespace DMCommon4SqlLite
                 // during deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserDocuments>("DMBaseModel4SqlLite.FK_AuditLog_0", "UserDocuments", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserDocuments>("DMBaseModel4SqlLite.FK_AuditLog_0", "UserDocuments", value);
                 }
             }
         }

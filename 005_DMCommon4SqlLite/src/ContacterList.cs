@@ -4,10 +4,10 @@ namespace DMCommon4SqlLite
     /// Contact keyed by e-mail address. It is the principal side of FK_Messages_0 and
     /// FK_TemporaryShareUsers_0.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="ContacterList")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="ContacterList")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class ContacterList : global::System.Data.Objects.DataClasses.EntityObject
+    public class ContacterList : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new ContacterList object.
@@ -25,7 +25,7 @@ namespace DMCommon4SqlLite
         }
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EMail
         {
@@ -42,14 +42,14 @@ namespace DMCommon4SqlLite
                     ReportPropertyChanging("EMail");
                     // false marks the value as non-nullable, so null throws a ConstraintException
                     // here, before any database call.
-                    _EMail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _EMail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("EMail");
                 }
             }
         }
         private global::System.String _EMail;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ContacterName
         {
@@ -62,13 +62,13 @@ namespace DMCommon4SqlLite
                 ReportPropertyChanging("ContacterName");
                 // ContacterName is required as well. An empty string passes this check, but null
                 // does not.
-                _ContacterName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ContacterName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ContacterName");
             }
         }
         private global::System.String _ContacterName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HandPhone
         {
@@ -79,13 +79,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("HandPhone");
-                _HandPhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HandPhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HandPhone");
             }
         }
         private global::System.String _HandPhone;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Company
         {
@@ -96,13 +96,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("Company");
-                _Company = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Company = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Company");
             }
         }
         private global::System.String _Company;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Post
         {
@@ -113,13 +113,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("Post");
-                _Post = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Post = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Post");
             }
         }
         private global::System.String _Post;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Remark
         {
@@ -130,7 +130,7 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("Remark");
-                _Remark = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Remark = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Remark");
             }
         }
@@ -140,7 +140,7 @@ namespace DMCommon4SqlLite
         /// Gender is stored as an Int32 with no range check in this code, so any integer is
         /// accepted.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Gender
         {
@@ -151,13 +151,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("Gender");
-                _Gender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Gender");
             }
         }
         private global::System.Int32 _Gender;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MobilePhone
         {
@@ -168,13 +168,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("MobilePhone");
-                _MobilePhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MobilePhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MobilePhone");
             }
         }
         private global::System.String _MobilePhone;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String QQ
         {
@@ -185,13 +185,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("QQ");
-                _QQ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _QQ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("QQ");
             }
         }
         private global::System.String _QQ;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ContacterAddress
         {
@@ -202,7 +202,7 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("ContacterAddress");
-                _ContacterAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ContacterAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ContacterAddress");
             }
         }
@@ -212,17 +212,17 @@ namespace DMCommon4SqlLite
     
         #region Navigation Properties
     
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_Messages_0", "Messages")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_Messages_0", "Messages")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Messages> Messages
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Messages> Messages
         {
             get
             {
                 // Enumerating this collection loads the related Messages lazily through the owning
                 // context, so it comes back empty or throws once that context is disposed.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Messages>("DMBaseModel4SqlLite.FK_Messages_0", "Messages");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Messages>("DMBaseModel4SqlLite.FK_Messages_0", "Messages");
             }
             set
             {
@@ -230,25 +230,25 @@ namespace DMCommon4SqlLite
                 // is not yet tracked, which is mainly the deserialization path.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Messages>("DMBaseModel4SqlLite.FK_Messages_0", "Messages", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Messages>("DMBaseModel4SqlLite.FK_Messages_0", "Messages", value);
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_TemporaryShareUsers_0", "TemporaryShareUsers")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_TemporaryShareUsers_0", "TemporaryShareUsers")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TemporaryShareUsers> TemporaryShareUsers
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TemporaryShareUsers> TemporaryShareUsers
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TemporaryShareUsers>("DMBaseModel4SqlLite.FK_TemporaryShareUsers_0", "TemporaryShareUsers");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TemporaryShareUsers>("DMBaseModel4SqlLite.FK_TemporaryShareUsers_0", "TemporaryShareUsers");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TemporaryShareUsers>("DMBaseModel4SqlLite.FK_TemporaryShareUsers_0", "TemporaryShareUsers", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TemporaryShareUsers>("DMBaseModel4SqlLite.FK_TemporaryShareUsers_0", "TemporaryShareUsers", value);
                 }
             }
         }

@@ -1,7 +1,7 @@
 namespace DMCommon4SqlLite
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Typed Entity Framework context over the local SQLite model. Each table is exposed as a

@@ -5,10 +5,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="FileSystemLog")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="FileSystemLog")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class FileSystemLog : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class FileSystemLog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new FileSystemLog object.
@@ -23,7 +23,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid RecordID
         {
@@ -37,7 +37,7 @@ namespace DMCommon4SqlLite
                 {
                     OnRecordIDChanging(value);
                     ReportPropertyChanging("RecordID");
-                    _RecordID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RecordID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RecordID");
                     OnRecordIDChanged();
                 }
@@ -50,7 +50,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ObjectName
         {
@@ -62,7 +62,7 @@ namespace DMCommon4SqlLite
             {
                 OnObjectNameChanging(value);
                 ReportPropertyChanging("ObjectName");
-                _ObjectName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ObjectName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ObjectName");
                 OnObjectNameChanged();
             }
@@ -74,7 +74,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WatchTime
         {
@@ -86,7 +86,7 @@ namespace DMCommon4SqlLite
             {
                 OnWatchTimeChanging(value);
                 ReportPropertyChanging("WatchTime");
-                _WatchTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WatchTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WatchTime");
                 OnWatchTimeChanged();
             }
@@ -98,7 +98,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EventStyle
         {
@@ -110,7 +110,7 @@ namespace DMCommon4SqlLite
             {
                 OnEventStyleChanging(value);
                 ReportPropertyChanging("EventStyle");
-                _EventStyle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EventStyle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EventStyle");
                 OnEventStyleChanged();
             }
@@ -122,7 +122,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> IsProcessed
         {
@@ -134,7 +134,7 @@ namespace DMCommon4SqlLite
             {
                 OnIsProcessedChanging(value);
                 ReportPropertyChanging("IsProcessed");
-                _IsProcessed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsProcessed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsProcessed");
                 OnIsProcessedChanged();
             }
@@ -147,10 +147,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="FileTransferLog")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="FileTransferLog")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class FileTransferLog : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class FileTransferLog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new FileTransferLog object.
@@ -173,7 +173,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 LogID
         {
@@ -187,7 +187,7 @@ namespace DMCommon4SqlLite
                 {
                     OnLogIDChanging(value);
                     ReportPropertyChanging("LogID");
-                    _LogID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _LogID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("LogID");
                     OnLogIDChanged();
                 }
@@ -200,7 +200,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LogDate
         {
@@ -212,7 +212,7 @@ namespace DMCommon4SqlLite
             {
                 OnLogDateChanging(value);
                 ReportPropertyChanging("LogDate");
-                _LogDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LogDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LogDate");
                 OnLogDateChanged();
             }
@@ -224,7 +224,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TransferType
         {
@@ -236,7 +236,7 @@ namespace DMCommon4SqlLite
             {
                 OnTransferTypeChanging(value);
                 ReportPropertyChanging("TransferType");
-                _TransferType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TransferType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TransferType");
                 OnTransferTypeChanged();
             }
@@ -248,7 +248,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocumentName
         {
@@ -260,7 +260,7 @@ namespace DMCommon4SqlLite
             {
                 OnDocumentNameChanging(value);
                 ReportPropertyChanging("DocumentName");
-                _DocumentName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DocumentName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DocumentName");
                 OnDocumentNameChanged();
             }
@@ -272,7 +272,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocumentPath
         {
@@ -284,7 +284,7 @@ namespace DMCommon4SqlLite
             {
                 OnDocumentPathChanging(value);
                 ReportPropertyChanging("DocumentPath");
-                _DocumentPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DocumentPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DocumentPath");
                 OnDocumentPathChanged();
             }
@@ -297,10 +297,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="Groups")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="Groups")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class Groups : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Groups : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Groups object.
@@ -317,7 +317,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 GroupID
         {
@@ -331,7 +331,7 @@ namespace DMCommon4SqlLite
                 {
                     OnGroupIDChanging(value);
                     ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupID");
                     OnGroupIDChanged();
                 }
@@ -344,7 +344,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GroupName
         {
@@ -356,7 +356,7 @@ namespace DMCommon4SqlLite
             {
                 OnGroupNameChanging(value);
                 ReportPropertyChanging("GroupName");
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GroupName");
                 OnGroupNameChanged();
             }
@@ -371,18 +371,18 @@ namespace DMCommon4SqlLite
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_SystemDocumentType_0", "SystemDocumentType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SystemDocumentType> SystemDocumentType
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_SystemDocumentType_0", "SystemDocumentType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SystemDocumentType> SystemDocumentType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SystemDocumentType>("DMBaseModel4SqlLite.FK_SystemDocumentType_0", "SystemDocumentType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SystemDocumentType>("DMBaseModel4SqlLite.FK_SystemDocumentType_0", "SystemDocumentType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SystemDocumentType>("DMBaseModel4SqlLite.FK_SystemDocumentType_0", "SystemDocumentType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SystemDocumentType>("DMBaseModel4SqlLite.FK_SystemDocumentType_0", "SystemDocumentType", value);
                 }
             }
         }
@@ -391,10 +391,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailBlackList")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailBlackList")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class MailBlackList : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MailBlackList : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new MailBlackList object.
@@ -413,7 +413,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 BlackID
         {
@@ -427,7 +427,7 @@ namespace DMCommon4SqlLite
                 {
                     OnBlackIDChanging(value);
                     ReportPropertyChanging("BlackID");
-                    _BlackID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BlackID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BlackID");
                     OnBlackIDChanged();
                 }
@@ -440,7 +440,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BlackType
         {
@@ -452,7 +452,7 @@ namespace DMCommon4SqlLite
             {
                 OnBlackTypeChanging(value);
                 ReportPropertyChanging("BlackType");
-                _BlackType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlackType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlackType");
                 OnBlackTypeChanged();
             }
@@ -464,7 +464,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BlackValue
         {
@@ -476,7 +476,7 @@ namespace DMCommon4SqlLite
             {
                 OnBlackValueChanging(value);
                 ReportPropertyChanging("BlackValue");
-                _BlackValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _BlackValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("BlackValue");
                 OnBlackValueChanged();
             }
@@ -489,10 +489,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailBox")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailBox")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class MailBox : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MailBox : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new MailBox object.
@@ -517,7 +517,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 MailID
         {
@@ -531,7 +531,7 @@ namespace DMCommon4SqlLite
                 {
                     OnMailIDChanging(value);
                     ReportPropertyChanging("MailID");
-                    _MailID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MailID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MailID");
                     OnMailIDChanged();
                 }
@@ -544,7 +544,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MailSubject
         {
@@ -556,7 +556,7 @@ namespace DMCommon4SqlLite
             {
                 OnMailSubjectChanging(value);
                 ReportPropertyChanging("MailSubject");
-                _MailSubject = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MailSubject = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MailSubject");
                 OnMailSubjectChanged();
             }
@@ -568,7 +568,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MailFrom
         {
@@ -580,7 +580,7 @@ namespace DMCommon4SqlLite
             {
                 OnMailFromChanging(value);
                 ReportPropertyChanging("MailFrom");
-                _MailFrom = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MailFrom = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MailFrom");
                 OnMailFromChanged();
             }
@@ -592,7 +592,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime MailDate
         {
@@ -604,7 +604,7 @@ namespace DMCommon4SqlLite
             {
                 OnMailDateChanging(value);
                 ReportPropertyChanging("MailDate");
-                _MailDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MailDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MailDate");
                 OnMailDateChanged();
             }
@@ -616,19 +616,19 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] MailContent
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_MailContent);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_MailContent);
             }
             set
             {
                 OnMailContentChanging(value);
                 ReportPropertyChanging("MailContent");
-                _MailContent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MailContent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MailContent");
                 OnMailContentChanged();
             }
@@ -640,7 +640,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IsSaved
         {
@@ -652,7 +652,7 @@ namespace DMCommon4SqlLite
             {
                 OnIsSavedChanging(value);
                 ReportPropertyChanging("IsSaved");
-                _IsSaved = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsSaved = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsSaved");
                 OnIsSavedChanged();
             }
@@ -667,18 +667,18 @@ namespace DMCommon4SqlLite
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_MailBoxAttachment_0", "MailBoxAttachment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<MailBoxAttachment> MailBoxAttachment
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_MailBoxAttachment_0", "MailBoxAttachment")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<MailBoxAttachment> MailBoxAttachment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MailBoxAttachment>("DMBaseModel4SqlLite.FK_MailBoxAttachment_0", "MailBoxAttachment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MailBoxAttachment>("DMBaseModel4SqlLite.FK_MailBoxAttachment_0", "MailBoxAttachment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MailBoxAttachment>("DMBaseModel4SqlLite.FK_MailBoxAttachment_0", "MailBoxAttachment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MailBoxAttachment>("DMBaseModel4SqlLite.FK_MailBoxAttachment_0", "MailBoxAttachment", value);
                 }
             }
         }
@@ -688,18 +688,18 @@ namespace DMCommon4SqlLite
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_MailBoxAssociate_0", "MailBoxAssociate")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<MailBoxAssociate> MailBoxAssociate
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlLite", "FK_MailBoxAssociate_0", "MailBoxAssociate")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<MailBoxAssociate> MailBoxAssociate
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MailBoxAssociate>("DMBaseModel4SqlLite.FK_MailBoxAssociate_0", "MailBoxAssociate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MailBoxAssociate>("DMBaseModel4SqlLite.FK_MailBoxAssociate_0", "MailBoxAssociate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MailBoxAssociate>("DMBaseModel4SqlLite.FK_MailBoxAssociate_0", "MailBoxAssociate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MailBoxAssociate>("DMBaseModel4SqlLite.FK_MailBoxAssociate_0", "MailBoxAssociate", value);
                 }
             }
         }
@@ -708,10 +708,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailBoxAssociate")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailBoxAssociate")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class MailBoxAssociate : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MailBoxAssociate : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new MailBoxAssociate object.
@@ -730,7 +730,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 AssociateID
         {
@@ -744,7 +744,7 @@ namespace DMCommon4SqlLite
                 {
                     OnAssociateIDChanging(value);
                     ReportPropertyChanging("AssociateID");
-                    _AssociateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AssociateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("AssociateID");
                     OnAssociateIDChanged();
                 }
@@ -757,7 +757,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 MainMailID
         {
@@ -769,7 +769,7 @@ namespace DMCommon4SqlLite
             {
                 OnMainMailIDChanging(value);
                 ReportPropertyChanging("MainMailID");
-                _MainMailID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MainMailID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MainMailID");
                 OnMainMailIDChanged();
             }
@@ -781,7 +781,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 AssociateMailID
         {
@@ -793,7 +793,7 @@ namespace DMCommon4SqlLite
             {
                 OnAssociateMailIDChanging(value);
                 ReportPropertyChanging("AssociateMailID");
-                _AssociateMailID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AssociateMailID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AssociateMailID");
                 OnAssociateMailIDChanged();
             }
@@ -806,10 +806,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailBoxAttachment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailBoxAttachment")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class MailBoxAttachment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MailBoxAttachment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new MailBoxAttachment object.
@@ -830,7 +830,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 MailID
         {
@@ -842,7 +842,7 @@ namespace DMCommon4SqlLite
             {
                 OnMailIDChanging(value);
                 ReportPropertyChanging("MailID");
-                _MailID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MailID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MailID");
                 OnMailIDChanged();
             }
@@ -854,7 +854,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FileName
         {
@@ -866,7 +866,7 @@ namespace DMCommon4SqlLite
             {
                 OnFileNameChanging(value);
                 ReportPropertyChanging("FileName");
-                _FileName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FileName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FileName");
                 OnFileNameChanged();
             }
@@ -878,7 +878,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FilePath
         {
@@ -890,7 +890,7 @@ namespace DMCommon4SqlLite
             {
                 OnFilePathChanging(value);
                 ReportPropertyChanging("FilePath");
-                _FilePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FilePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FilePath");
                 OnFilePathChanged();
             }
@@ -902,7 +902,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 AttachmentID
         {
@@ -916,7 +916,7 @@ namespace DMCommon4SqlLite
                 {
                     OnAttachmentIDChanging(value);
                     ReportPropertyChanging("AttachmentID");
-                    _AttachmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AttachmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("AttachmentID");
                     OnAttachmentIDChanged();
                 }
@@ -930,10 +930,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailFilter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MailFilter")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class MailFilter : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MailFilter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new MailFilter object.
@@ -950,7 +950,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 FilterID
         {
@@ -964,7 +964,7 @@ namespace DMCommon4SqlLite
                 {
                     OnFilterIDChanging(value);
                     ReportPropertyChanging("FilterID");
-                    _FilterID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FilterID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FilterID");
                     OnFilterIDChanged();
                 }
@@ -977,7 +977,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FilterItem
         {
@@ -989,7 +989,7 @@ namespace DMCommon4SqlLite
             {
                 OnFilterItemChanging(value);
                 ReportPropertyChanging("FilterItem");
-                _FilterItem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FilterItem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FilterItem");
                 OnFilterItemChanged();
             }
@@ -1001,7 +1001,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FilterValue
         {
@@ -1013,7 +1013,7 @@ namespace DMCommon4SqlLite
             {
                 OnFilterValueChanging(value);
                 ReportPropertyChanging("FilterValue");
-                _FilterValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FilterValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FilterValue");
                 OnFilterValueChanged();
             }
@@ -1026,10 +1026,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="Messages")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="Messages")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class Messages : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Messages : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Messages object.
@@ -1052,7 +1052,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 MessageID
         {
@@ -1066,7 +1066,7 @@ namespace DMCommon4SqlLite
                 {
                     OnMessageIDChanging(value);
                     ReportPropertyChanging("MessageID");
-                    _MessageID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MessageID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MessageID");
                     OnMessageIDChanged();
                 }
@@ -1079,7 +1079,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime MessageDate
         {
@@ -1091,7 +1091,7 @@ namespace DMCommon4SqlLite
             {
                 OnMessageDateChanging(value);
                 ReportPropertyChanging("MessageDate");
-                _MessageDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MessageDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MessageDate");
                 OnMessageDateChanged();
             }
@@ -1103,7 +1103,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ContacterID
         {
@@ -1115,7 +1115,7 @@ namespace DMCommon4SqlLite
             {
                 OnContacterIDChanging(value);
                 ReportPropertyChanging("ContacterID");
-                _ContacterID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ContacterID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ContacterID");
                 OnContacterIDChanged();
             }
@@ -1127,7 +1127,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MessageContent
         {
@@ -1139,7 +1139,7 @@ namespace DMCommon4SqlLite
             {
                 OnMessageContentChanging(value);
                 ReportPropertyChanging("MessageContent");
-                _MessageContent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MessageContent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MessageContent");
                 OnMessageContentChanged();
             }
@@ -1151,7 +1151,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MessageType
         {
@@ -1163,7 +1163,7 @@ namespace DMCommon4SqlLite
             {
                 OnMessageTypeChanging(value);
                 ReportPropertyChanging("MessageType");
-                _MessageType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MessageType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MessageType");
                 OnMessageTypeChanged();
             }
@@ -1176,10 +1176,10 @@ namespace DMCommon4SqlLite
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MonitorFolder")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="MonitorFolder")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public partial class MonitorFolder : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MonitorFolder : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new MonitorFolder object.
@@ -1198,7 +1198,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 MonitorID
         {
@@ -1212,7 +1212,7 @@ namespace DMCommon4SqlLite
                 {
                     OnMonitorIDChanging(value);
                     ReportPropertyChanging("MonitorID");
-                    _MonitorID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MonitorID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MonitorID");
                     OnMonitorIDChanged();
                 }
@@ -1225,7 +1225,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FolderPath
         {
@@ -1237,7 +1237,7 @@ namespace DMCommon4SqlLite
             {
                 OnFolderPathChanging(value);
                 ReportPropertyChanging("FolderPath");
-                _FolderPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FolderPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FolderPath");
                 OnFolderPathChanged();
             }
@@ -1249,7 +1249,7 @@ namespace DMCommon4SqlLite
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IsChildFolderScan
         {
@@ -1261,7 +1261,7 @@ namespace DMCommon4SqlLite
             {
                 OnIsChildFolderScanChanging(value);
                 ReportPropertyChanging("IsChildFolderScan");
-                _IsChildFolderScan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsChildFolderScan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsChildFolderScan");
                 OnIsChildFolderScanChanged();
             }

@@ -4,10 +4,10 @@ namespace DMCommon4SqlLite
     /// Feedback record with required title, content and receive date, plus an optional picture
     /// stored as bytes.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="FeedbackInfo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlLite", Name="FeedbackInfo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class FeedbackInfo : global::System.Data.Objects.DataClasses.EntityObject
+    public class FeedbackInfo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new FeedbackInfo object.
@@ -27,7 +27,7 @@ namespace DMCommon4SqlLite
         }
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 InfoID
         {
@@ -42,14 +42,14 @@ namespace DMCommon4SqlLite
                 if (_InfoID != value)
                 {
                     ReportPropertyChanging("InfoID");
-                    _InfoID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _InfoID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("InfoID");
                 }
             }
         }
         private global::System.Int64 _InfoID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String InfoTitle
         {
@@ -61,13 +61,13 @@ namespace DMCommon4SqlLite
             {
                 ReportPropertyChanging("InfoTitle");
                 // Null throws here, though an empty string is accepted.
-                _InfoTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _InfoTitle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("InfoTitle");
             }
         }
         private global::System.String _InfoTitle;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String InfoContent
         {
@@ -78,13 +78,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("InfoContent");
-                _InfoContent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _InfoContent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("InfoContent");
             }
         }
         private global::System.String _InfoContent;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ReceiveDate
         {
@@ -95,13 +95,13 @@ namespace DMCommon4SqlLite
             set
             {
                 ReportPropertyChanging("ReceiveDate");
-                _ReceiveDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReceiveDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReceiveDate");
             }
         }
         private global::System.DateTime _ReceiveDate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] InfoPicture
         {
@@ -110,14 +110,14 @@ namespace DMCommon4SqlLite
                 // GetValidValue hands back a copy of the stored bytes. Changing the returned array
                 // therefore does not alter the entity or mark it modified, so assign a new array
                 // instead.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_InfoPicture);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_InfoPicture);
             }
             set
             {
                 ReportPropertyChanging("InfoPicture");
                 // true allows null, meaning no picture. A non-null array is copied, so later
                 // changes to the caller's array are not seen here.
-                _InfoPicture = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _InfoPicture = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("InfoPicture");
             }
         }

@@ -3,8 +3,8 @@
 namespace DMCommon4SqlServer
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context for the DMBaseEntities4SqlServer entity container. Every entity set name

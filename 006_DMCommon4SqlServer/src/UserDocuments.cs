@@ -5,10 +5,10 @@ namespace DMCommon4SqlServer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="SystemDocumentType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="SystemDocumentType")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class SystemDocumentType : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SystemDocumentType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -39,7 +39,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int TypeID
         {
@@ -58,7 +58,7 @@ namespace DMCommon4SqlServer
                     // Changing the key of an entity that the context already tracks makes Entity
                     // Framework throw, so the equality check above matters. Assigning the same
                     // TypeID again is a no-op and does not raise change events.
-                    this._TypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._TypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("TypeID");
                 }
             }
@@ -68,7 +68,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TypeName
         {
@@ -84,7 +84,7 @@ namespace DMCommon4SqlServer
                 // The false argument marks TypeName as non-nullable. A null value throws a
                 // ConstraintException here, so CreateSystemDocumentType also throws if typeName is
                 // null.
-                this._TypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._TypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TypeName");
             }
         }
@@ -93,7 +93,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Suffix
         {
@@ -106,7 +106,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("Suffix");
                 // Suffix is non-nullable in the same way, so a null value throws instead of being
                 // stored.
-                this._Suffix = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Suffix = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Suffix");
             }
         }
@@ -115,7 +115,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TypeIcon
         {
@@ -128,7 +128,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("TypeIcon");
                 // TypeIcon is non-nullable, so the factory method and this setter both reject
                 // null.
-                this._TypeIcon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._TypeIcon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TypeIcon");
             }
         }
@@ -137,7 +137,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int GroupID
         {
@@ -150,7 +150,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("GroupID");
                 // GroupID is a plain scalar and is set independently of the Groups navigation
                 // property below. Assigning one here does not touch the relationship reference.
-                this._GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("GroupID");
             }
         }
@@ -159,7 +159,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MachineCode
         {
@@ -172,7 +172,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("MachineCode");
                 // MachineCode is required on all three entities here. Null is rejected by
                 // SetValidValue with a ConstraintException.
-                this._MachineCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._MachineCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MachineCode");
             }
         }
@@ -185,7 +185,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_SystemDocumentType_Groups", "Groups")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_SystemDocumentType_Groups", "Groups")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -196,11 +196,11 @@ namespace DMCommon4SqlServer
                 // This reads the related Groups entity through the relationship manager. It is
                 // null until the reference has been loaded or attached, even when GroupID holds a
                 // value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Groups>("DMBaseModel4SqlServer.FK_SystemDocumentType_Groups", "Groups").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Groups>("DMBaseModel4SqlServer.FK_SystemDocumentType_Groups", "Groups").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Groups>("DMBaseModel4SqlServer.FK_SystemDocumentType_Groups", "Groups").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Groups>("DMBaseModel4SqlServer.FK_SystemDocumentType_Groups", "Groups").Value = value;
             }
         }
         /// <summary>
@@ -208,13 +208,13 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Groups> GroupsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Groups> GroupsReference
         {
             get
             {
                 // This returns the EntityReference for the relationship. Calling Load on it is how
                 // the Groups value gets filled when it is not already present.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Groups>("DMBaseModel4SqlServer.FK_SystemDocumentType_Groups", "Groups");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Groups>("DMBaseModel4SqlServer.FK_SystemDocumentType_Groups", "Groups");
             }
             set
             {
@@ -223,14 +223,14 @@ namespace DMCommon4SqlServer
                 // one rebuilt by deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Groups>("DMBaseModel4SqlServer.FK_SystemDocumentType_Groups", "Groups", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Groups>("DMBaseModel4SqlServer.FK_SystemDocumentType_Groups", "Groups", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_SystemDocumentType_UserInfo", "UserInfo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_SystemDocumentType_UserInfo", "UserInfo")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -240,11 +240,11 @@ namespace DMCommon4SqlServer
             {
                 // UserInfo has no scalar foreign key column on this class. The link exists only
                 // through this relationship, so it is null unless it has been loaded or set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "UserInfo").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "UserInfo").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "UserInfo").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "UserInfo").Value = value;
             }
         }
         /// <summary>
@@ -252,35 +252,35 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<UserInfo> UserInfoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<UserInfo> UserInfoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "UserInfo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "UserInfo");
             }
             set
             {
                 // As with GroupsReference, assigning null here does nothing.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "UserInfo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "UserInfo", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserDocuments_SystemDocumentType", "UserDocuments")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserDocuments_SystemDocumentType", "UserDocuments")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UserDocuments> UserDocuments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UserDocuments> UserDocuments
         {
             get
             {
                 // These are the documents whose FK_UserDocuments_SystemDocumentType end points at
                 // this type. The collection is empty until it is loaded or filled in memory.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "UserDocuments");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "UserDocuments");
             }
             set
             {
@@ -288,7 +288,7 @@ namespace DMCommon4SqlServer
                 // values are handed to InitializeRelatedCollection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "UserDocuments", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "UserDocuments", value);
                 }
             }
         }
@@ -300,10 +300,10 @@ namespace DMCommon4SqlServer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="UserDocuments")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="UserDocuments")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class UserDocuments : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class UserDocuments : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -345,7 +345,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DocumentID
         {
@@ -361,7 +361,7 @@ namespace DMCommon4SqlServer
                     // Same rule as the other key setters: the surrounding equality check skips
                     // change reporting when the value is unchanged. Only a real key change reaches
                     // ReportPropertyChanging, which fails on a tracked entity.
-                    this._DocumentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._DocumentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DocumentID");
                 }
             }
@@ -371,7 +371,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DocName
         {
@@ -383,7 +383,7 @@ namespace DMCommon4SqlServer
             {
                 this.ReportPropertyChanging("DocName");
                 // DocName is non-nullable, so a null value throws a ConstraintException.
-                this._DocName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._DocName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("DocName");
             }
         }
@@ -392,7 +392,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DocPath
         {
@@ -404,7 +404,7 @@ namespace DMCommon4SqlServer
             {
                 this.ReportPropertyChanging("DocPath");
                 // DocPath is non-nullable in the same way as DocName.
-                this._DocPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._DocPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("DocPath");
             }
         }
@@ -413,7 +413,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DocSize
         {
@@ -424,7 +424,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("DocSize");
-                this._DocSize = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DocSize = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DocSize");
             }
         }
@@ -433,7 +433,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ModifyDate
         {
@@ -447,7 +447,7 @@ namespace DMCommon4SqlServer
                 // ModifyDate and CreateDate are non-nullable DateTime values. A default
                 // DateTime.MinValue is kept here without complaint and only meets the database's
                 // date range when the entity is saved.
-                this._ModifyDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ModifyDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ModifyDate");
             }
         }
@@ -456,7 +456,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreateDate
         {
@@ -467,7 +467,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("CreateDate");
-                this._CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
@@ -476,7 +476,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Outline
         {
@@ -489,7 +489,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("Outline");
                 // The true argument allows null, so Outline may stay unset. The same applies to
                 // Author, Category, Keyword and Subject.
-                this._Outline = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Outline = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Outline");
             }
         }
@@ -498,7 +498,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Flag
         {
@@ -511,7 +511,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("Flag");
                 // Flag and IsUpload are plain ints. This class places no range on them, so any int
                 // value is accepted.
-                this._Flag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Flag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Flag");
             }
         }
@@ -520,7 +520,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Author
         {
@@ -531,7 +531,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("Author");
-                this._Author = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Author = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Author");
             }
         }
@@ -540,7 +540,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Category
         {
@@ -551,7 +551,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("Category");
-                this._Category = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Category = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Category");
             }
         }
@@ -560,7 +560,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Keyword
         {
@@ -571,7 +571,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("Keyword");
-                this._Keyword = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Keyword = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Keyword");
             }
         }
@@ -580,7 +580,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Subject
         {
@@ -591,7 +591,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("Subject");
-                this._Subject = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Subject = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Subject");
             }
         }
@@ -600,7 +600,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int TypeID
         {
@@ -613,7 +613,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("TypeID");
                 // This TypeID is not the key of UserDocuments, so unlike SystemDocumentType.TypeID
                 // it has no equality guard and can change on a tracked entity.
-                this._TypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._TypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TypeID");
             }
         }
@@ -622,7 +622,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MachineCode
         {
@@ -634,7 +634,7 @@ namespace DMCommon4SqlServer
             {
                 this.ReportPropertyChanging("MachineCode");
                 // MachineCode is non-nullable, so a null value throws.
-                this._MachineCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._MachineCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MachineCode");
             }
         }
@@ -643,7 +643,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IsUpload
         {
@@ -654,7 +654,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("IsUpload");
-                this._IsUpload = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsUpload = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsUpload");
             }
         }
@@ -667,31 +667,31 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_AuditLog_UserDocuments", "AuditLog")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_AuditLog_UserDocuments", "AuditLog")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<AuditLog> AuditLog
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<AuditLog> AuditLog
         {
             get
             {
                 // These are the AuditLog rows that reference this document through
                 // FK_AuditLog_UserDocuments.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AuditLog>("DMBaseModel4SqlServer.FK_AuditLog_UserDocuments", "AuditLog");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AuditLog>("DMBaseModel4SqlServer.FK_AuditLog_UserDocuments", "AuditLog");
             }
             set
             {
                 // Assigning null leaves the current collection untouched.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AuditLog>("DMBaseModel4SqlServer.FK_AuditLog_UserDocuments", "AuditLog", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AuditLog>("DMBaseModel4SqlServer.FK_AuditLog_UserDocuments", "AuditLog", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserDocuments_SystemDocumentType", "SystemDocumentType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserDocuments_SystemDocumentType", "SystemDocumentType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -700,11 +700,11 @@ namespace DMCommon4SqlServer
             get
             {
                 // This is null until the related type has been loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SystemDocumentType>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "SystemDocumentType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SystemDocumentType>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "SystemDocumentType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SystemDocumentType>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "SystemDocumentType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SystemDocumentType>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "SystemDocumentType").Value = value;
             }
         }
         /// <summary>
@@ -712,25 +712,25 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SystemDocumentType> SystemDocumentTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SystemDocumentType> SystemDocumentTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SystemDocumentType>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "SystemDocumentType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SystemDocumentType>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "SystemDocumentType");
             }
             set
             {
                 // A null assignment is ignored.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SystemDocumentType>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "SystemDocumentType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SystemDocumentType>("DMBaseModel4SqlServer.FK_UserDocuments_SystemDocumentType", "SystemDocumentType", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserDocuments_UserInfo", "UserInfo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserDocuments_UserInfo", "UserInfo")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -740,11 +740,11 @@ namespace DMCommon4SqlServer
             {
                 // This is the owning user through FK_UserDocuments_UserInfo. It is null until
                 // loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserInfo").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserInfo").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserInfo").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserInfo").Value = value;
             }
         }
         /// <summary>
@@ -752,66 +752,66 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<UserInfo> UserInfoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<UserInfo> UserInfoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserInfo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserInfo");
             }
             set
             {
                 // A null assignment is ignored.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserInfo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserInfo", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "DocumentFolderMapping", "UserFolder")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "DocumentFolderMapping", "UserFolder")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UserFolder> UserFolder
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UserFolder> UserFolder
         {
             get
             {
                 // DocumentFolderMapping is a many-to-many association, so one document can sit in
                 // several user folders. UserFolder.UserDocuments is the other end of the same
                 // association, and adding on either side links both.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserFolder>("DMBaseModel4SqlServer.DocumentFolderMapping", "UserFolder");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserFolder>("DMBaseModel4SqlServer.DocumentFolderMapping", "UserFolder");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserFolder>("DMBaseModel4SqlServer.DocumentFolderMapping", "UserFolder", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserFolder>("DMBaseModel4SqlServer.DocumentFolderMapping", "UserFolder", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "DocumentOSFolderMapping1", "OSFolder")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "DocumentOSFolderMapping1", "OSFolder")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<OSFolder> OSFolder
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<OSFolder> OSFolder
         {
             get
             {
                 // DocumentOSFolderMapping1 is a separate association from DocumentFolderMapping.
                 // Membership in OSFolder is kept apart from membership in UserFolder.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OSFolder>("DMBaseModel4SqlServer.DocumentOSFolderMapping1", "OSFolder");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OSFolder>("DMBaseModel4SqlServer.DocumentOSFolderMapping1", "OSFolder");
             }
             set
             {
                 // A null assignment is ignored.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OSFolder>("DMBaseModel4SqlServer.DocumentOSFolderMapping1", "OSFolder", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OSFolder>("DMBaseModel4SqlServer.DocumentOSFolderMapping1", "OSFolder", value);
                 }
             }
         }
@@ -823,10 +823,10 @@ namespace DMCommon4SqlServer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="UserFolder")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="UserFolder")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class UserFolder : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class UserFolder : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -857,7 +857,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int FolderID
         {
@@ -872,7 +872,7 @@ namespace DMCommon4SqlServer
                     this.ReportPropertyChanging("FolderID");
                     // FolderID is the entity key. The equality check lets callers reassign the
                     // current value on a tracked folder without triggering the key-change failure.
-                    this._FolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._FolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FolderID");
                 }
             }
@@ -882,7 +882,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FolderName
         {
@@ -894,7 +894,7 @@ namespace DMCommon4SqlServer
             {
                 this.ReportPropertyChanging("FolderName");
                 // FolderName is non-nullable, so a null value throws.
-                this._FolderName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._FolderName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FolderName");
             }
         }
@@ -903,7 +903,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ParentID
         {
@@ -914,7 +914,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("ParentID");
-                this._ParentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ParentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ParentID");
             }
         }
@@ -923,7 +923,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreateDate
         {
@@ -934,7 +934,7 @@ namespace DMCommon4SqlServer
             set
             {
                 this.ReportPropertyChanging("CreateDate");
-                this._CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
@@ -943,7 +943,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MachineCode
         {
@@ -955,7 +955,7 @@ namespace DMCommon4SqlServer
             {
                 this.ReportPropertyChanging("MachineCode");
                 // MachineCode is non-nullable, so a null value throws.
-                this._MachineCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._MachineCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MachineCode");
             }
         }
@@ -964,7 +964,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FolderNote
         {
@@ -976,7 +976,7 @@ namespace DMCommon4SqlServer
             {
                 this.ReportPropertyChanging("FolderNote");
                 // FolderNote is nullable and is the only optional column on UserFolder.
-                this._FolderNote = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FolderNote = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FolderNote");
             }
         }
@@ -989,7 +989,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserFolder_UserInfo", "UserInfo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserFolder_UserInfo", "UserInfo")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -998,11 +998,11 @@ namespace DMCommon4SqlServer
             get
             {
                 // This is null until the owning user has been loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserInfo").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserInfo").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserInfo").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserInfo").Value = value;
             }
         }
         /// <summary>
@@ -1010,42 +1010,42 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<UserInfo> UserInfoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<UserInfo> UserInfoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserInfo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserInfo");
             }
             set
             {
                 // A null assignment is ignored.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserInfo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UserInfo>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserInfo", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "DocumentFolderMapping", "UserDocuments")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "DocumentFolderMapping", "UserDocuments")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UserDocuments> UserDocuments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UserDocuments> UserDocuments
         {
             get
             {
                 // This is the folder side of DocumentFolderMapping and mirrors
                 // UserDocuments.UserFolder.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.DocumentFolderMapping", "UserDocuments");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.DocumentFolderMapping", "UserDocuments");
             }
             set
             {
                 // A null collection is ignored rather than clearing the folder's documents.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.DocumentFolderMapping", "UserDocuments", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.DocumentFolderMapping", "UserDocuments", value);
                 }
             }
         }

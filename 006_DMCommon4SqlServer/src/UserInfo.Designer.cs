@@ -4,8 +4,8 @@ namespace DMCommon4SqlServer
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="UserInfo")]
-    public partial class UserInfo : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="UserInfo")]
+    public partial class UserInfo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -25,7 +25,7 @@ namespace DMCommon4SqlServer
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MachineCode
         {
@@ -39,7 +39,7 @@ namespace DMCommon4SqlServer
                 {
                     OnMachineCodeChanging(value);
                     ReportPropertyChanging("MachineCode");
-                    _MachineCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _MachineCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("MachineCode");
                     OnMachineCodeChanged();
                 }
@@ -49,7 +49,7 @@ namespace DMCommon4SqlServer
         partial void OnMachineCodeChanging(global::System.String value);
         partial void OnMachineCodeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserName
         {
@@ -61,7 +61,7 @@ namespace DMCommon4SqlServer
             {
                 OnUserNameChanging(value);
                 ReportPropertyChanging("UserName");
-                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserName");
                 OnUserNameChanged();
             }
@@ -70,7 +70,7 @@ namespace DMCommon4SqlServer
         partial void OnUserNameChanging(global::System.String value);
         partial void OnUserNameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EMail
         {
@@ -82,7 +82,7 @@ namespace DMCommon4SqlServer
             {
                 OnEMailChanging(value);
                 ReportPropertyChanging("EMail");
-                _EMail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EMail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EMail");
                 OnEMailChanged();
             }
@@ -91,7 +91,7 @@ namespace DMCommon4SqlServer
         partial void OnEMailChanging(global::System.String value);
         partial void OnEMailChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NickName
         {
@@ -103,7 +103,7 @@ namespace DMCommon4SqlServer
             {
                 OnNickNameChanging(value);
                 ReportPropertyChanging("NickName");
-                _NickName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NickName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NickName");
                 OnNickNameChanged();
             }
@@ -112,7 +112,7 @@ namespace DMCommon4SqlServer
         partial void OnNickNameChanging(global::System.String value);
         partial void OnNickNameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HandPhone
         {
@@ -124,7 +124,7 @@ namespace DMCommon4SqlServer
             {
                 OnHandPhoneChanging(value);
                 ReportPropertyChanging("HandPhone");
-                _HandPhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HandPhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HandPhone");
                 OnHandPhoneChanged();
             }
@@ -133,7 +133,7 @@ namespace DMCommon4SqlServer
         partial void OnHandPhoneChanging(global::System.String value);
         partial void OnHandPhoneChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -145,7 +145,7 @@ namespace DMCommon4SqlServer
             {
                 OnPasswordChanging(value);
                 ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Password");
                 OnPasswordChanged();
             }
@@ -154,7 +154,7 @@ namespace DMCommon4SqlServer
         partial void OnPasswordChanging(global::System.String value);
         partial void OnPasswordChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SaltKey
         {
@@ -166,7 +166,7 @@ namespace DMCommon4SqlServer
             {
                 OnSaltKeyChanging(value);
                 ReportPropertyChanging("SaltKey");
-                _SaltKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SaltKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SaltKey");
                 OnSaltKeyChanged();
             }
@@ -175,7 +175,7 @@ namespace DMCommon4SqlServer
         partial void OnSaltKeyChanging(global::System.String value);
         partial void OnSaltKeyChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MailServer
         {
@@ -187,7 +187,7 @@ namespace DMCommon4SqlServer
             {
                 OnMailServerChanging(value);
                 ReportPropertyChanging("MailServer");
-                _MailServer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MailServer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MailServer");
                 OnMailServerChanged();
             }
@@ -196,7 +196,7 @@ namespace DMCommon4SqlServer
         partial void OnMailServerChanging(global::System.String value);
         partial void OnMailServerChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EmailPassword
         {
@@ -208,7 +208,7 @@ namespace DMCommon4SqlServer
             {
                 OnEmailPasswordChanging(value);
                 ReportPropertyChanging("EmailPassword");
-                _EmailPassword = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EmailPassword = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EmailPassword");
                 OnEmailPasswordChanged();
             }
@@ -217,7 +217,7 @@ namespace DMCommon4SqlServer
         partial void OnEmailPasswordChanging(global::System.String value);
         partial void OnEmailPasswordChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PopMailServer
         {
@@ -229,7 +229,7 @@ namespace DMCommon4SqlServer
             {
                 OnPopMailServerChanging(value);
                 ReportPropertyChanging("PopMailServer");
-                _PopMailServer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PopMailServer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PopMailServer");
                 OnPopMailServerChanged();
             }
@@ -238,7 +238,7 @@ namespace DMCommon4SqlServer
         partial void OnPopMailServerChanging(global::System.String value);
         partial void OnPopMailServerChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MailServerPort
         {
@@ -250,7 +250,7 @@ namespace DMCommon4SqlServer
             {
                 OnMailServerPortChanging(value);
                 ReportPropertyChanging("MailServerPort");
-                _MailServerPort = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MailServerPort = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MailServerPort");
                 OnMailServerPortChanged();
             }
@@ -259,7 +259,7 @@ namespace DMCommon4SqlServer
         partial void OnMailServerPortChanging(global::System.String value);
         partial void OnMailServerPortChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PopMailServerPort
         {
@@ -271,7 +271,7 @@ namespace DMCommon4SqlServer
             {
                 OnPopMailServerPortChanging(value);
                 ReportPropertyChanging("PopMailServerPort");
-                _PopMailServerPort = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PopMailServerPort = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PopMailServerPort");
                 OnPopMailServerPortChanged();
             }
@@ -280,7 +280,7 @@ namespace DMCommon4SqlServer
         partial void OnPopMailServerPortChanging(global::System.String value);
         partial void OnPopMailServerPortChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IsPopMailSSL
         {
@@ -292,7 +292,7 @@ namespace DMCommon4SqlServer
             {
                 OnIsPopMailSSLChanging(value);
                 ReportPropertyChanging("IsPopMailSSL");
-                _IsPopMailSSL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPopMailSSL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPopMailSSL");
                 OnIsPopMailSSLChanged();
             }
@@ -308,76 +308,76 @@ namespace DMCommon4SqlServer
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_SystemDocumentType_UserInfo", "SystemDocumentType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_SystemDocumentType_UserInfo", "SystemDocumentType")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SystemDocumentType> SystemDocumentType
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SystemDocumentType> SystemDocumentType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SystemDocumentType>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "SystemDocumentType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SystemDocumentType>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "SystemDocumentType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SystemDocumentType>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "SystemDocumentType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SystemDocumentType>("DMBaseModel4SqlServer.FK_SystemDocumentType_UserInfo", "SystemDocumentType", value);
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserDocuments_UserInfo", "UserDocuments")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserDocuments_UserInfo", "UserDocuments")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UserDocuments> UserDocuments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UserDocuments> UserDocuments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserDocuments");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserDocuments");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserDocuments", value);
-                }
-            }
-        }
-    
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserFolder_UserInfo", "UserFolder")]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UserFolder> UserFolder
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserFolder>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserFolder");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserFolder>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserFolder", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserDocuments>("DMBaseModel4SqlServer.FK_UserDocuments_UserInfo", "UserDocuments", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_SystemConfiguration_UserInfo", "SystemConfiguration")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_UserFolder_UserInfo", "UserFolder")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SystemConfiguration> SystemConfiguration
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UserFolder> UserFolder
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SystemConfiguration>("DMBaseModel4SqlServer.FK_SystemConfiguration_UserInfo", "SystemConfiguration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UserFolder>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserFolder");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SystemConfiguration>("DMBaseModel4SqlServer.FK_SystemConfiguration_UserInfo", "SystemConfiguration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UserFolder>("DMBaseModel4SqlServer.FK_UserFolder_UserInfo", "UserFolder", value);
+                }
+            }
+        }
+    
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_SystemConfiguration_UserInfo", "SystemConfiguration")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SystemConfiguration> SystemConfiguration
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SystemConfiguration>("DMBaseModel4SqlServer.FK_SystemConfiguration_UserInfo", "SystemConfiguration");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SystemConfiguration>("DMBaseModel4SqlServer.FK_SystemConfiguration_UserInfo", "SystemConfiguration", value);
                 }
             }
         }

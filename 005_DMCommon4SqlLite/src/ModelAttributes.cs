@@ -1,0 +1,18 @@
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "DocumentFolderMapping", "UserFolder", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.UserFolder), "UserDocuments", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.UserDocuments))]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "DocumentOSFolderMapping1", "UserDocuments", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.UserDocuments), "OSFolder", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.OSFolder))]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_AuditLog_0", "UserDocuments", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.UserDocuments), "AuditLog", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.AuditLog), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_MailBoxAssociate_0", "MailBox", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.MailBox), "MailBoxAssociate", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.MailBoxAssociate), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_MailBoxAttachment_0", "MailBox", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.MailBox), "MailBoxAttachment", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.MailBoxAttachment), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_Messages_0", "ContacterList", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.ContacterList), "Messages", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.Messages), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_OutBoxAttachment_0", "OutBox", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.OutBox), "OutBoxAttachment", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.OutBoxAttachment), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_SystemDocumentType_0", "Groups", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.Groups), "SystemDocumentType", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.SystemDocumentType), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_TemporaryShareUsers_0", "ContacterList", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.ContacterList), "TemporaryShareUsers", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.TemporaryShareUsers), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_TemporaryShare_0", "UserDocuments", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.UserDocuments), "TemporaryShare", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.TemporaryShare), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_TrashBoxAttachment_0", "TrashBox", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.TrashBox), "TrashBoxAttachment", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.TrashBoxAttachment), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_UserDocuments_0", "UserInfo", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.UserInfo), "UserDocuments", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.UserDocuments), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_UserDocuments_1", "SystemDocumentType", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.SystemDocumentType), "UserDocuments", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.UserDocuments), true)]
+[assembly: EdmRelationshipAttribute("DMBaseModel4SqlLite", "FK_UserFolder_0", "UserInfo", RelationshipMultiplicity.One, typeof(DMCommon4SqlLite.UserInfo), "UserFolder", RelationshipMultiplicity.Many, typeof(DMCommon4SqlLite.UserFolder), true)]
