@@ -450,7 +450,7 @@ namespace DocumentMoving
                         {
                             // Stored folder paths end with a backslash. Path.Combine(DocPath,
                             // DocName) then still gives the full file path.
-                            select.DocPath = docPathDic4Update[select.DocumentID] + "\\";
+                            select.DocPath = docPathDic4Update[select.DocumentID] + Path.DirectorySeparatorChar;
                         }
                         select.Flag = 98L;
                     }
@@ -547,7 +547,7 @@ namespace DocumentMoving
         /// </summary>
         public void setListValue(string textValue)
         {
-            if (textValue.IndexOf("\\") > -1)
+            if (textValue.IndexOf(Path.DirectorySeparatorChar) > -1)
             {
                 this.FileIndex++;
                 textValue = this.FileIndex.ToString() + ":" + textValue;
