@@ -475,17 +475,17 @@ namespace MainBoard
             // This handler is wired to MouseClick, so a single left click toggles the form.
             if (e.Button == MouseButtons.Left)
             {
-                if (this.WindowState == FormWindowState.Normal)
+                if (this.Visible)
                 {
 
-                    // WindowState is set to Minimized before hiding, so the next click on the icon
-                    // takes the Minimized branch and shows the form.
+                    // Visibility decides the branch: a window hidden by closing stays Normal, and
+                    // Mono reads every hidden window as Normal, so the next click shows it.
                     this.WindowState = FormWindowState.Minimized;
                     HideMainForm();
 
 
                 }
-                else if (this.WindowState == FormWindowState.Minimized)
+                else
                 {
 
                     ShowMainForm();
