@@ -553,13 +553,15 @@ namespace DocumentImport
                     }
                     ctx.SaveChanges();
                     var folderarry = ctx.OSFolder;
+                    // A char can't be a constant in a LINQ to Entities query; a string can.
+                    string separator = Path.DirectorySeparatorChar.ToString();
                     foreach (var itemfolder in folderarry)
                     {
                         // The parent is the folder whose path plus this folder's name and a
                         // backslash equals this path. For "C:\docs\sub\", that is "C:\docs\". A
                         // folder whose parent holds no documents has no row to match, so its
                         // ParentID stays -1.
-                        var parentfolder = folderarry.Where(w => itemfolder.FolderPath == w.FolderPath + itemfolder.FolderName + Path.DirectorySeparatorChar).FirstOrDefault();
+                        var parentfolder = folderarry.Where(w => itemfolder.FolderPath == w.FolderPath + itemfolder.FolderName + separator).FirstOrDefault();
                         if (parentfolder!=null)
                         {
                             itemfolder.ParentID = parentfolder.FolderID;
