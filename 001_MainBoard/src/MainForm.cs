@@ -240,10 +240,11 @@ namespace MainBoard
                     if(MessageBox.Show(result, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
                         // The helper gets one argument: the marker ExternalCheck, then '*', then
-                        // the full path of the XML list.
+                        // the full path of the XML list, joined with this host's separator, since
+                        // Mono drops a backslash from the arguments.
                         Process process = Process.Start
                                     (ConfigurationManager.AppSettings["checkDuplicate"], 
-                                            "ExternalCheck*" + Application.StartupPath + "\\ScanDupListInfo.xml");
+                                            "ExternalCheck*" + Application.StartupPath + Path.DirectorySeparatorChar + "ScanDupListInfo.xml");
                     }
                 }
             }
