@@ -135,7 +135,12 @@ namespace DocumentManager.Tests
         public void DuplicateWatchListsMatchesWritesTheListAndAsks()
         {
             using (var folder = new TestFolder())
+            using (var form = new MainForm())
             {
+                // The window starts the watch with the configured period.
+                var timer = UI.Get<Timer>(form, "CheckTimer");
+                Assert.True(timer.Enabled);
+                Assert.Equal(600000, timer.Interval);
                 string logged = folder.File("new/report.docx", 1024);
                 string stored = Path.GetDirectoryName(folder.File("old/report(1).docx", 1024));
                 string other = folder.File("new/notes.docx", 10);
@@ -147,7 +152,7 @@ namespace DocumentManager.Tests
                 // A logged file of another size matches nothing: no list, no question.
                 using (var dialogs = new Dialogs(DialogResult.No))
                 {
-                    UI.Call(typeof(MainForm), "checkDuplicateFile");
+                    UI.Call(form, "checkTimer_Tick", form, EventArgs.Empty);
                     Assert.Empty(dialogs.Texts);
                     Assert.False(File.Exists(xml));
                 }
@@ -155,7 +160,7 @@ namespace DocumentManager.Tests
                 folder.Sql("insert into FileSystemLog (RecordID, ObjectName, WatchTime) values (@p0, @p1, @p2)", Guid.NewGuid(), logged, DateTime.Now);
                 using (var dialogs = new Dialogs(DialogResult.No))
                 {
-                    UI.Call(typeof(MainForm), "checkDuplicateFile");
+                    UI.Call(form, "checkTimer_Tick", form, EventArgs.Empty);
                     Assert.Single(dialogs.Texts);
                     Assert.StartsWith("发现", dialogs.Texts[0]);
                     Assert.Contains(Path.Combine(stored, "report(1).docx"), dialogs.Texts[0]);
