@@ -32,6 +32,13 @@ namespace DocumentManager.Tests
         }
 
         [Fact]
+        public void MachineCodeIsTheMacAddressWithDashes()
+        {
+            // Empty only on a machine with no IP-enabled adapter.
+            Assert.Matches("^(([0-9A-F]{2}-){5}[0-9A-F]{2})?$", DocumentManagerCommon.Utilities.GetMacAddress());
+        }
+
+        [Fact]
         public void ServerModelFindsUserByMachineCode()
         {
             using (var folder = new TestFolder())
