@@ -335,7 +335,7 @@ namespace RepeatDocumentCheck
                                             where c.DocumentID != d.DocumentID //去除本身记录
                                             where c.DocSize != d.DocSize //不要与重复项搅在一起
                                             orderby c.DocName //按名称排序
-                                            select c).OrderByDescending(c => c.ModifyDate);
+                                            select c).OrderByDescending(c => c.ModifyDate).OrderBy(c => c.DocName);
 
             List<UserDocuments> alikeList = availiableAlikeTypeFiles.ToList();
             // Keeps the first of each set of rows that UserDocumentAlikeComparer treats as equal.

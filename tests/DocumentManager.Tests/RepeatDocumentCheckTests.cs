@@ -80,11 +80,15 @@ namespace DocumentManager.Tests
             using (var board = new CheckBoard())
             {
                 Seed(folder);
+                // A second pair whose dates fall between plan.doc's must not split either group.
+                AddDocument(folder, 7, "memo.doc", "/p1", 20000, new DateTime(2020, 1, 1, 6, 0, 0));
+                AddDocument(folder, 8, "memo.doc", "/p2", 21000, new DateTime(2020, 1, 1, 18, 0, 0));
                 board.Show();
                 Scan(board, "btn_ScanAlike_Click");
-                var group = Groups(board).Single();
-                Assert.Equal("plan.doc", group.DocName);
-                Assert.Equal(new long[] { 3, 4 }, group.ChildList.Select(d => d.DocumentID).OrderBy(i => i));
+                var groups = Groups(board);
+                Assert.Equal(new[] { "memo.doc", "plan.doc" }, groups.Select(g => g.DocName));
+                Assert.Equal(new long[] { 7, 8 }, groups[0].ChildList.Select(d => d.DocumentID).OrderBy(i => i));
+                Assert.Equal(new long[] { 3, 4 }, groups[1].ChildList.Select(d => d.DocumentID).OrderBy(i => i));
             }
         }
 
