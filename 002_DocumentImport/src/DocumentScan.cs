@@ -511,10 +511,12 @@ namespace DocumentImport
                 try
                 {
                     if (searchOpt == SearchOption.AllDirectories)
-                        dirFiles = Directory.EnumerateDirectories(path).SelectMany(p => getEnumerateFiles(p, searchPattern, searchOpt));
+                        // A linked folder is not walked (it may lead back up), nor is one that has
+                        // vanished, whose attributes read as every flag.
+                        dirFiles = Directory.EnumerateDirectories(path).Where(p => !new DirectoryInfo(p).Attributes.HasFlag(FileAttributes.ReparsePoint)).SelectMany(p => getEnumerateFiles(p, searchPattern, searchOpt)).ToList();
                     // Path.GetExtension returns only the last extension, so "a.tar.gz" is tested
                     // as "*.gz". A file without an extension is tested as "*".
-                    return dirFiles.Concat(Directory.EnumerateFiles(path, "*").Where(s => searchPattern.Contains("*" + Path.GetExtension(s))));
+                    return dirFiles.Concat(Directory.EnumerateFiles(path, "*").Where(s => searchPattern.Contains("*" + Path.GetExtension(s))).ToList());
                 }
                 catch (DirectoryNotFoundException)
                 {

@@ -375,12 +375,13 @@ namespace DocumentImport
                     {
                         // Each subdirectory is walked by its own call with its own catch blocks.
                         // An unreadable or vanished directory then yields an empty sequence for
-                        // that branch instead of ending the whole search. Results are lazy and are
-                        // only read when the caller enumerates them.
-                        dirs = Directory.EnumerateDirectories(path).SelectMany(p => getEnumerateFiles(p, searchPattern, searchOpt));
+                        // that branch instead of ending the whole search. Each listing is read
+                        // here, inside those blocks. A linked folder is not walked (it may lead
+                        // back up), nor is one that has vanished, whose attributes read as every flag.
+                        dirs = Directory.EnumerateDirectories(path).Where(p => !new DirectoryInfo(p).Attributes.HasFlag(FileAttributes.ReparsePoint)).SelectMany(p => getEnumerateFiles(p, searchPattern, searchOpt)).ToList();
                     }
                     //将数组与指定的集合连接
-                    return dirs.Concat(Directory.EnumerateFiles(path, searchPattern));
+                    return dirs.Concat(Directory.EnumerateFiles(path, searchPattern).ToList());
                 }
                 catch (DirectoryNotFoundException)
                 {

@@ -41,6 +41,7 @@ namespace DocumentManager.Tests
                 folder.File("scan/p.pdf", 3);
                 folder.File("scan/skip/s.doc", 3);
                 folder.File("scan/x.zip", 3);
+                folder.Link("scan/a/sub/back", Path.Combine(folder.Path, "scan"));
                 folder.Sql("insert into UnscanFolder (FolderPath, IsChildUnscan) values (@p0, 1)", Path.Combine(folder.Path, "scan/skip"));
                 File.Delete(ScanXml);
 
@@ -117,6 +118,7 @@ namespace DocumentManager.Tests
                 folder.File("docs/sub/report2.doc", 3);
                 folder.File("docs/other.doc", 3);
                 folder.File("docs/report.pdf", 3);
+                folder.Link("docs/sub/back", docs);
                 using (var import = new ImportWindow())
                 {
                     import.Show();

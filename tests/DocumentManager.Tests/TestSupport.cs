@@ -4,6 +4,7 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -49,6 +50,15 @@ namespace DocumentManager.Tests
             System.IO.File.WriteAllBytes(full, new byte[size]);
             return full;
         }
+
+        /// <summary>Makes a symbolic link under this folder that points at target.</summary>
+        public void Link(string relative, string target)
+        {
+            Assert.Equal(0, symlink(target, System.IO.Path.Combine(Path, relative)));
+        }
+
+        [DllImport("libc")]
+        private static extern int symlink(string target, string link);
 
         private void RunScript(string db, string script)
         {
