@@ -200,26 +200,25 @@ namespace MainBoard
                 // which LINQ to Entities cannot translate to SQL.
                 var docList = dbEngine.UserDocuments.ToList();
 
-                // A stored document counts as a duplicate when its size equals a scanned file's
-                // size and one name without extension starts with the other. For example, a logged
-                // "report.docx" of 1024 bytes matches a stored "report(1).docx" of 1024 bytes,
-                // because "report(1)" starts with "report".
+                // A stored document counts as a duplicate when it lies in another folder, its size
+                // equals a scanned file's size and one name without extension starts with the
+                // other. For example, a logged "report.docx" of 1024 bytes matches a stored
+                // "report(1).docx" of 1024 bytes, because "report(1)" starts with "report".
                 var duplicateList = lstProcess.Join(docList, b => b.DocSize, c => c.DocSize, (b, c) => new { b, c })
-                    .Where(b => System.IO.Path.GetFileNameWithoutExtension(b.c.DocName).StartsWith(System.IO.Path.GetFileNameWithoutExtension(b.b.DocName))
-                            || System.IO.Path.GetFileNameWithoutExtension(b.b.DocName).StartsWith(System.IO.Path.GetFileNameWithoutExtension(b.c.DocName)) && b.b.DocPath != b.c.DocPath)
+                    .Where(b => (System.IO.Path.GetFileNameWithoutExtension(b.c.DocName).StartsWith(System.IO.Path.GetFileNameWithoutExtension(b.b.DocName))
+                            || System.IO.Path.GetFileNameWithoutExtension(b.b.DocName).StartsWith(System.IO.Path.GetFileNameWithoutExtension(b.c.DocName))) && b.b.DocPath != b.c.DocPath)
                             .Select(b => b.c).ToList();
 
                 if (duplicateList.Count() > 0)
                 {
                     duplicateList.AddRange(lstProcess);
 
-                    // Since lstProcess was appended, each scanned file now joins with itself (same
-                    // size, and its name is a prefix of itself). So the scanned files enter the
-                    // result, and an entry can appear once per matching pair.
+                    // Each matching pair (a scanned file and a file in another folder) enters the
+                    // result with both of its files, and every file is listed once.
                     duplicateList = lstProcess.Join(duplicateList, b => b.DocSize, c => c.DocSize, (b, c) => new { b, c })
-                        .Where(b => System.IO.Path.GetFileNameWithoutExtension(b.c.DocName).StartsWith(System.IO.Path.GetFileNameWithoutExtension(b.b.DocName))
-                                || System.IO.Path.GetFileNameWithoutExtension(b.b.DocName).StartsWith(System.IO.Path.GetFileNameWithoutExtension(b.c.DocName)) && b.b.DocPath != b.c.DocPath)
-                                .Select(b => b.c).ToList();
+                        .Where(b => (System.IO.Path.GetFileNameWithoutExtension(b.c.DocName).StartsWith(System.IO.Path.GetFileNameWithoutExtension(b.b.DocName))
+                                || System.IO.Path.GetFileNameWithoutExtension(b.b.DocName).StartsWith(System.IO.Path.GetFileNameWithoutExtension(b.c.DocName))) && b.b.DocPath != b.c.DocPath)
+                                .SelectMany(b => new[] { b.b, b.c }).Distinct().ToList();
                 }
 
                 if(duplicateList.Count() > 0)
@@ -239,12 +238,13 @@ namespace MainBoard
                     // while this form is hidden in the tray.
                     if(MessageBox.Show(result, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
-                        // The helper gets one argument: the marker ExternalCheck, then '*', then
-                        // the full path of the XML list, joined with this host's separator, since
-                        // Mono drops a backslash from the arguments.
+                        // The helper gets one argument, quoted so that a space in the folder does
+                        // not split it: the marker ExternalCheck, then '*', then the full path of
+                        // the XML list, joined with this host's separator, since Mono drops a
+                        // backslash from the arguments.
                         Process process = Process.Start
                                     (ConfigurationManager.AppSettings["checkDuplicate"], 
-                                            "ExternalCheck*" + Application.StartupPath + Path.DirectorySeparatorChar + "ScanDupListInfo.xml");
+                                            "\"ExternalCheck*" + Application.StartupPath + Path.DirectorySeparatorChar + "ScanDupListInfo.xml\"");
                     }
                 }
             }

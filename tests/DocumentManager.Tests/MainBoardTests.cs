@@ -146,6 +146,8 @@ namespace DocumentManager.Tests
                 string other = folder.File("new/notes.docx", 10);
                 folder.Sql("insert into UserDocuments (DocName, DocPath, DocSize, ModifyDate, CreateDate, Flag, TypeID, MachineCode, IsUpload) values ('report(1).docx', @p0, 1024, @p1, @p1, 0, 2, @p2, 0)", stored, DateTime.Now, Mac);
                 folder.Sql("insert into FileSystemLog (RecordID, ObjectName, WatchTime) values (@p0, @p1, @p2)", Guid.NewGuid(), other, DateTime.Now);
+                // A logged file stored at its own path is no duplicate of itself.
+                folder.Sql("insert into UserDocuments (DocName, DocPath, DocSize, ModifyDate, CreateDate, Flag, TypeID, MachineCode, IsUpload) values ('notes.docx', @p0, 10, @p1, @p1, 0, 2, @p2, 0)", Path.GetDirectoryName(other), DateTime.Now, Mac);
                 string xml = Path.Combine(Application.StartupPath, "ScanDupListInfo.xml");
                 File.Delete(xml);
 
@@ -162,7 +164,7 @@ namespace DocumentManager.Tests
                 {
                     UI.Call(form, "checkTimer_Tick", form, EventArgs.Empty);
                     Assert.Single(dialogs.Texts);
-                    Assert.StartsWith("发现", dialogs.Texts[0]);
+                    Assert.StartsWith("发现2个重复文件", dialogs.Texts[0]);
                     Assert.Contains(Path.Combine(stored, "report(1).docx"), dialogs.Texts[0]);
                     Assert.Contains(logged, dialogs.Texts[0]);
                 }
@@ -172,6 +174,7 @@ namespace DocumentManager.Tests
                     list = (List<DMCommon4SqlLite.UserDocuments>)new XmlSerializer(typeof(List<DMCommon4SqlLite.UserDocuments>)).Deserialize(stream);
                 }
                 File.Delete(xml);
+                Assert.Equal(2, list.Count);
                 Assert.Contains(list, d => d.DocName == "report(1).docx" && d.DocPath == stored);
                 Assert.Contains(list, d => d.DocName == "report.docx");
             }
