@@ -31,9 +31,9 @@ namespace DocumentImport
                 Console.WriteLine(item);
                 if (item.StartsWith("Driver", StringComparison.CurrentCultureIgnoreCase))
                 {
-                    // Only the text between the first and second colon is used, so "Driver:D"
-                    // passes "D".
-                    Application.Run(new DocumentScan(item.Split(':')[1]));
+                    // Everything after "Driver:" is the root, so "Driver:D:\" passes "D:\". A bare
+                    // "Driver" names none, and every fixed drive is scanned.
+                    Application.Run(new DocumentScan(item.Substring("Driver".Length).TrimStart(':')));
                     return;
                 }
             }
@@ -241,9 +241,9 @@ namespace DocumentImport
                     DocumentType newDocType = new DocumentType();
                     newDocType.TypeID = item.TypeID;
                     newDocType.TypeName = item.TypeName;
-                    // The leading "*" matches the "*" + extension key built in getEnumerateFiles.
-                    // BindGridview strips it again with Substring(1).
-                    newDocType.Suffix = "*" + item.Suffix.ToLower();
+                    // Each extension gets a leading "*", which matches the "*" + extension key built
+                    // in getEnumerateFiles. BindGridview strips them again.
+                    newDocType.Suffix = "*" + item.Suffix.ToLower().Replace("|", "|*");
                   
                     newDocType.GroupID = item.GroupID;
                     serchDocType.Add(newDocType);
@@ -277,14 +277,17 @@ namespace DocumentImport
                         // The serializer type is the same List<UserDocument> used when saving, so
                         // the saved file reads back as that list.
                         XmlSerializer xmlFormatter = new XmlSerializer(listUserDocument.GetType());
-                        FileStream fileStream = new FileStream(FolderPath + "\\ScanFileInfo.xml",
-                                                                FileMode.Open, FileAccess.Read);
-                        listUserDocument = xmlFormatter.Deserialize(fileStream) as List<UserDocument>;
-                        fileStream.Close();
+                        using (FileStream fileStream = new FileStream(FolderPath + "\\ScanFileInfo.xml",
+                                                                FileMode.Open, FileAccess.Read))
+                        {
+                            listUserDocument = xmlFormatter.Deserialize(fileStream) as List<UserDocument>;
+                        }
                         BindGridview();
                     }
                     catch
                     {
+                        // A saved result that can't be read is made again.
+                        doScan();
                     }
                 }
                else
@@ -362,6 +365,12 @@ namespace DocumentImport
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             WaitingForm.CloseForm("扫描完毕！");
+            // A scan that threw shows its error, and the grid keeps what it had.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             BindGridview();
            
            
@@ -394,18 +403,19 @@ namespace DocumentImport
             foreach (var item in serchDocType)
             {
                 // "*.pdf" becomes ".pdf", which is the form FileType is stored in (lower-cased
-                // Extension).
-                string fType = item.Suffix.Substring(1, item.Suffix.Length - 1);
+                // Extension); "*.doc|*.docx" becomes ".doc|.docx".
+                string fType = item.Suffix.Substring(1, item.Suffix.Length - 1).Replace("|*", "|");
                 DataRow dr = dtTable.NewRow();
                 dr["TypeName"] = item.TypeName;
                 dr["FileType"] =fType;
                 dr["TypeID"] = item.TypeID.ToString();
-                // A type with no files keeps an empty FileCount cell rather than "0".
+                // A type with no files keeps an empty FileCount cell rather than "0". A type of
+                // several extensions counts the files of each.
                 foreach (var docgroup in query)
                 {
-                    if (docgroup.Key ==fType )
+                    if (fType.Split('|').Contains(docgroup.Key))
                     {
-                        dr["FileCount"] = docgroup.Count().ToString();
+                        dr["FileCount"] = (docgroup.Count() + Convert.ToInt32(dr["FileCount"] as string)).ToString();
                     }
                 }
                 dtTable.Rows.Add(dr);
@@ -424,7 +434,7 @@ namespace DocumentImport
             List<UserDocument> listFile = new List<UserDocument>(); 
             if (path == null || path.Count <= 0 || searchPattern == null || searchPattern.Count <= 0)
             {
-                return null; 
+                return listFile; 
             }
           
             // Case-insensitive, so "report.PDF" produces "*.PDF" and still matches "*.pdf".
@@ -564,11 +574,10 @@ namespace DocumentImport
                                 select c;
                     foreach (var item in query)
                     {
-                        if (item.Key == fileType)
+                        // A type of several extensions (".doc|.docx") takes the files of each.
+                        if (fileType.Split('|').Contains(item.Key))
                         {
                             listDoc.AddRange(item.ToList()); 
-                            // Group keys are unique, so the first match is the only one.
-                            break;
                         }
                     }
                 }

@@ -54,10 +54,9 @@ namespace DocumentImport
                                 select c);
                 foreach (var item in listInfo)
                 {
-                    // Only the first pattern in Suffix gets the "*" prefix. Any further patterns
-                    // after a '|' must carry their own wildcard.
-                    listOption.Add(new KeyValuePair<string, string>(item.TypeName, "*" + item.Suffix));
-                    serchDocType.Add("*" + item.Suffix);
+                    // Every pattern in Suffix gets the "*" prefix, also those after a '|'.
+                    listOption.Add(new KeyValuePair<string, string>(item.TypeName, "*" + item.Suffix.Replace("|", "|*")));
+                    serchDocType.Add("*" + item.Suffix.Replace("|", "|*"));
                     typeList.Add(item);
                 }
             }
@@ -158,6 +157,12 @@ namespace DocumentImport
         /// <param name="e"></param>
         private void btnImport_Click(object sender, EventArgs e)
         {
+            // Before a search, or after one with no folders, there is no table to import.
+            if (dataGridFileInfo.DataSource == null)
+            {
+                MessageBox.Show("没有符合条件的文件");
+                return;
+            }
             chiledWindows windows = new chiledWindows();
             windows.StartPosition = FormStartPosition.Manual;
             windows.Location = new Point(500, 250);
@@ -178,6 +183,11 @@ namespace DocumentImport
                         if (long.TryParse(row["FileSize"].ToString(), out size))
                         {
                             userDocument.DocSize = size;
+                        }
+                        else
+                        {
+                            // A search shows the size as "NKB": the byte count is the file's own.
+                            userDocument.DocSize = getFileSize(userDocument.DocPath, userDocument.DocName);
                         }
                         userDocument.ModifyDate = (DateTime)row["ModifyDate"];
                         userDocument.CreateDate = (DateTime)row["CreateDate"];
@@ -202,7 +212,8 @@ namespace DocumentImport
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                windows.Close();
+                throw ex.InnerException ?? ex;
             }
             windows.Close();
             MessageBox.Show("导入成功!");
@@ -243,6 +254,13 @@ namespace DocumentImport
                 }
             }
             DataTable dtFileInfo = getAllFilesInfo(listdrive, listserch, null);//模糊查找
+            // With no document type there is nothing to search for, and the stored documents stay.
+            if (dtFileInfo == null)
+            {
+                windows.Close();
+                MessageBox.Show("没有符合条件的文件");
+                return;
+            }
             DMCommon4SqlLite.UserDocuments userDocument;
             try
             {
@@ -263,6 +281,10 @@ namespace DocumentImport
                         {
                             userDocument.DocSize = size;
                         }
+                        else
+                        {
+                            userDocument.DocSize = getFileSize(userDocument.DocPath, userDocument.DocName);
+                        }
                         userDocument.ModifyDate = (DateTime)row["ModifyDate"];
                         userDocument.CreateDate = (DateTime)row["CreateDate"];
                         userDocument.MachineCode = macAddress;
@@ -271,10 +293,12 @@ namespace DocumentImport
                     }
                     ctx.SaveChanges();
                 }
+                resetFolderAndMapping();
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                windows.Close();
+                throw ex.InnerException ?? ex;
             }
             windows.Close();
             MessageBox.Show("导入成功!");
@@ -507,6 +531,15 @@ namespace DocumentImport
             SystemDocumentType type = typeList.FirstOrDefault(c => c.Suffix.EndsWith(Path.GetExtension(fileName), StringComparison.CurrentCultureIgnoreCase));
             return type == null ? 0 : type.TypeID;
         }
+
+        /// <summary>
+        /// The length of a listed file; 0 when it is gone since the search.
+        /// </summary>
+        private static long getFileSize(string filePath, string fileName)
+        {
+            FileInfo file = new FileInfo(Path.Combine(filePath, fileName));
+            return file.Exists ? file.Length : 0;
+        }
         #endregion
 
 
@@ -573,7 +606,7 @@ namespace DocumentImport
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                throw ex.InnerException ?? ex;
             }
         }
         #endregion

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -73,6 +74,35 @@ namespace DocumentManager.Tests
                     Assert.Equal("", UI.Get<Label>(scan, "label1").Text);
                 }
                 File.Delete(ScanXml);
+
+                // A scan that fails, here on a file given as the folder, says so and binds nothing.
+                using (var dialogs = new Dialogs())
+                using (var scan = new DocumentScan(Path.Combine(folder.Path, "scan/p.pdf")))
+                {
+                    scan.Show();
+                    UI.Until(() => dialogs.Texts.Count == 1);
+                    Assert.Null(UI.Get<DataGridView>(scan, "dataGridScanInfo").DataSource);
+                    Assert.Equal("", UI.Get<Label>(scan, "label1").Text);
+                }
+                File.Delete(ScanXml);
+
+                // Started as the README says, all of the text after "Driver:" is the folder.
+                string bin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin");
+                string colon = Path.GetDirectoryName(folder.File("a:b/c.doc", 3));
+                string binXml = Path.Combine(bin, "ScanFileInfo.xml");
+                File.Delete(binXml);
+                using (var program = Process.Start(new ProcessStartInfo("mono", "DocumentImport.exe \"Driver:" + colon + "\"") { WorkingDirectory = bin, UseShellExecute = false }))
+                {
+                    try
+                    {
+                        UI.Until(() => File.Exists(binXml) && File.ReadAllText(binXml).Contains("c.doc"));
+                    }
+                    finally
+                    {
+                        program.Kill();
+                        File.Delete(binXml);
+                    }
+                }
             }
         }
 
@@ -81,14 +111,18 @@ namespace DocumentManager.Tests
         {
             using (var folder = new TestFolder())
             {
+                // A type of two extensions.
+                folder.Sql("update SystemDocumentType set Suffix = '.doc|.docx' where TypeID = 1");
                 folder.File("scan/r1.doc", 3);
                 folder.File("scan/r2.doc", 5);
+                folder.File("scan/r3.docx", 3);
                 folder.File("scan/p.pdf", 3);
                 using (var scan = new DocumentScan(Path.Combine(folder.Path, "scan")))
                 {
                     scan.Show();
                     UI.Until(() => UI.Get<Label>(scan, "label1").Text.Length > 0);
                     var grid = UI.Get<DataGridView>(scan, "dataGridScanInfo");
+                    Assert.Equal("3", Counts(scan)[".doc|.docx"]);
 
                     using (var dialogs = new Dialogs())
                     {
@@ -96,11 +130,11 @@ namespace DocumentManager.Tests
                         Assert.Equal(new[] { "请选择要导入的文件类型！" }, dialogs.Texts);
                     }
 
-                    grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[3].Value == ".doc").Cells[0].Value = true;
+                    grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[3].Value == ".doc|.docx").Cells[0].Value = true;
                     UI.Call(scan, "button1_Click", scan, EventArgs.Empty);
                     var import = UI.OpenForm<ImportWindow>();
                     var rows = ((DataTable)UI.Get<DataGridView>(import, "dataGridFileInfo").DataSource).Rows.Cast<DataRow>().ToList();
-                    Assert.Equal(new[] { "r1.doc", "r2.doc" }, rows.Select(r => (string)r["FileName"]).OrderBy(n => n));
+                    Assert.Equal(new[] { "r1.doc", "r2.doc", "r3.docx" }, rows.Select(r => (string)r["FileName"]).OrderBy(n => n));
                     Assert.Equal("5", rows.Single(r => (string)r["FileName"] == "r2.doc")["FileSize"]);
                     CloseAll<ImportWindow>();
                 }
@@ -126,7 +160,8 @@ namespace DocumentManager.Tests
                     using (var dialogs = new Dialogs())
                     {
                         UI.Call(import, "btnDelFolder_Click", import, EventArgs.Empty);
-                        Assert.Equal(new[] { "请选择要删除的目录" }, dialogs.Texts);
+                        UI.Call(import, "btnImport_Click", import, EventArgs.Empty);
+                        Assert.Equal(new[] { "请选择要删除的目录", "没有符合条件的文件" }, dialogs.Texts);
                     }
                     folders.Items.Add("/nowhere");
                     folders.SetItemChecked(0, true);
@@ -165,6 +200,7 @@ namespace DocumentManager.Tests
                     Assert.Equal(new[] { "report1.doc", "report2.doc" }, stored.Select(d => d.DocName));
                     Assert.All(stored, d => Assert.Equal(Utilities.GetMacAddress(), d.MachineCode));
                     Assert.All(stored, d => Assert.Equal(1L, d.TypeID));
+                    Assert.All(stored, d => Assert.Equal(3L, d.DocSize));
                     var tree = ctx.OSFolder.ToList();
                     var top = tree.Single(f => f.FolderPath == docs + "/");
                     var sub = tree.Single(f => f.FolderPath == docs + "/sub/");
@@ -172,6 +208,46 @@ namespace DocumentManager.Tests
                     Assert.Equal("sub", sub.FolderName);
                     Assert.Equal(-1L, top.ParentID);
                     Assert.Equal(top.FolderID, sub.ParentID);
+                }
+            }
+        }
+
+        [Fact]
+        public void OneClickImportReplacesTheDocumentsAndRebuildsTheFolderTree()
+        {
+            using (var folder = new TestFolder())
+            {
+                folder.Sql("insert into UserDocuments (DocName, DocPath, DocSize, ModifyDate, CreateDate, Flag, TypeID, MachineCode, IsUpload) values ('old.doc', '/old/', 1, @p0, @p0, 0, 1, 'm', 0)", DateTime.Now);
+                folder.Sql("delete from SystemDocumentType");
+                // With no document type there is nothing to look for, and the stored rows stay.
+                using (var dialogs = new Dialogs())
+                using (var import = new ImportWindow())
+                {
+                    import.Show();
+                    UI.Call(import, "btnYJImport_Click", import, EventArgs.Empty);
+                    Assert.Equal(new[] { "没有符合条件的文件" }, dialogs.Texts);
+                }
+
+                // One type that only this test's files have, so the walk of every fixed drive finds just them.
+                folder.Sql("insert into SystemDocumentType (TypeID, TypeName, Suffix, GroupID) values (9, 'Test', '.dmimport', 1)");
+                string docs = Path.Combine(folder.Path, "docs");
+                folder.File("docs/a.dmimport", 3);
+                folder.File("docs/sub/b.dmimport", 3);
+                using (var dialogs = new Dialogs())
+                using (var import = new ImportWindow())
+                {
+                    import.Show();
+                    UI.Call(import, "btnYJImport_Click", import, EventArgs.Empty);
+                    Assert.Equal(new[] { "导入成功!" }, dialogs.Texts);
+                }
+                using (var ctx = new DMBaseEntities4SqlLite())
+                {
+                    Assert.False(ctx.UserDocuments.Any(d => d.DocName == "old.doc"));
+                    var stored = ctx.UserDocuments.Where(d => d.DocPath.StartsWith(docs)).OrderBy(d => d.DocName).ToList();
+                    Assert.Equal(new[] { "a.dmimport", "b.dmimport" }, stored.Select(d => d.DocName));
+                    Assert.All(stored, d => Assert.Equal(3L, d.DocSize));
+                    var tree = ctx.OSFolder.ToList();
+                    Assert.Equal(tree.Single(f => f.FolderPath == docs + "/").FolderID, tree.Single(f => f.FolderPath == docs + "/sub/").ParentID);
                 }
             }
         }
