@@ -235,7 +235,8 @@ namespace DocumentMoving
 
         private void getFileObject4Move()
         {
-            processText.Text = "";
+            // This runs on the worker thread, so the text is cleared through the progress report.
+            fileMoveWorker.ReportProgress(0, "");
 
             #region 准备工作
 
@@ -274,9 +275,9 @@ namespace DocumentMoving
                     {
                         setListValue("文件移动出错");
                     }
-                    // The delete prompt depends only on the list being non-empty, not on
-                    // successCopy.
-                    if (fileList4Move.Count > 0)
+                    // The originals may go only when the move was stored; the list then holds
+                    // just the files that were copied.
+                    if (successCopy && fileList4Move.Count > 0)
                     {
                         DialogResult result2 = MessageBox.Show("是否要删除这些原文件?", "确认", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                         if (result2 == DialogResult.Yes)
@@ -438,6 +439,10 @@ namespace DocumentMoving
                         }
                     }
 
+                    // Files that were not copied stay out of the list, so their originals are
+                    // never offered for deletion.
+                    fileList4Move.RemoveAll(c => !docPathDic4Update.ContainsKey(c.DocumentID));
+
                     string macCode = Utilities.GetMacAddress();
                     // Only rows still at Flag 0 for this machine are touched. Flag 98 takes them
                     // out of the Flag == 0 query in scanFileFromDB, so a later scan does not pick
@@ -521,14 +526,13 @@ namespace DocumentMoving
         {
             if (File.Exists(destPath))
             {
-                string fileName = Path.GetFileName(destPath);
                 string fileNameWithoutExt = Path.GetFileNameWithoutExtension(destPath);
                 string ext = Path.GetExtension(destPath);
                 // For example, "report.doc" becomes "report_" plus the eleven-character
                 // Path.GetRandomFileName result plus ".doc". The original extension stays last, so
                 // the type suffix still matches.
                 string newFileName = fileNameWithoutExt + "_" + Path.GetRandomFileName() + ext;
-                destPath = destPath.Replace(fileName, newFileName);
+                destPath = Path.Combine(Path.GetDirectoryName(destPath), newFileName);
                 if (!docDestPathDic.ContainsKey(documentId))
                 {
                     docDestPathDic.Add(documentId, destPath);
@@ -575,8 +579,14 @@ namespace DocumentMoving
             btn_StartMove.Enabled = true;
             btn_StartMove.Text = "开始整理";
             MovementTimer.Stop();
-            // The completion message appears unless the user declined the move.
-            if (IsMoveCancel)
+            // A move that threw shows its error; otherwise the completion message appears unless
+            // the user declined the move.
+            if (e.Error != null)
+            {
+                lbx_Info.Items.Add(e.Error.Message);
+                MessageBox.Show(e.Error.Message);
+            }
+            else if (IsMoveCancel)
             {
                 lbx_Info.Items.Add("整理完毕!");
                 MessageBox.Show("整理完毕！");

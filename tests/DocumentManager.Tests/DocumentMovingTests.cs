@@ -33,9 +33,12 @@ namespace DocumentManager.Tests
                 string doc = folder.File("src/a.doc", 3);
                 string jpg = folder.File("src/b.jpg", 3);
                 string other = folder.File("src/other.doc", 3);
+                // A type in no group: never copied, so its file must outlive the delete.
+                string untyped = folder.File("src/c.doc", 3);
                 AddDocument(folder, doc, 1, Mac, 0);
                 AddDocument(folder, jpg, 6, Mac, 0);
                 AddDocument(folder, other, 1, "another-machine", 0);
+                AddDocument(folder, untyped, 99, Mac, 0);
                 string wordFolder = Path.Combine(target, "办公文档", "Word文档", "2015");
                 Directory.CreateDirectory(wordFolder);
                 File.WriteAllText(Path.Combine(wordFolder, "a.doc"), "already there");
@@ -52,7 +55,7 @@ namespace DocumentManager.Tests
                     UI.Until(() => dialogs.Texts.Count == 3);
                     Assert.Equal(new[] { "文件将被移动到新的目录,确定要执行吗?", "是否要删除这些原文件?", "整理完毕！" }, dialogs.Texts);
                     var info = UI.Get<ListBox>(move, "lbx_Info").Items.Cast<string>().ToList();
-                    Assert.Contains("找到2个文件需要被移动", info);
+                    Assert.Contains("找到3个文件需要被移动", info);
                     Assert.Contains("文件移动完毕", info);
                     Assert.Contains("原文件已经删除", info);
                 }
@@ -62,9 +65,11 @@ namespace DocumentManager.Tests
                 Assert.False(File.Exists(doc));
                 Assert.False(File.Exists(jpg));
                 Assert.True(File.Exists(other));
+                Assert.True(File.Exists(untyped));
                 using (var ctx = new DMBaseEntities4SqlLite())
                 {
-                    var moved = ctx.UserDocuments.Where(d => d.MachineCode == Mac).ToList();
+                    Assert.Equal(0L, ctx.UserDocuments.Single(d => d.TypeID == 99).Flag);
+                    var moved = ctx.UserDocuments.Where(d => d.MachineCode == Mac && d.TypeID != 99).ToList();
                     Assert.All(moved, d => Assert.Equal(98L, d.Flag));
                     var word = moved.Single(d => d.TypeID == 1);
                     Assert.Equal(wordFolder + "/", word.DocPath);
