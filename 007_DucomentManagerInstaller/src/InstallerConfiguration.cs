@@ -39,9 +39,8 @@ namespace DucomentManagerInstaller
             #region Set source path
             // Drops the last character of targetdir and appends the file name straight after it,
             // so targetdir must end in a separator. An empty targetdir makes Substring throw. The
-            // &quot; entities become real quotes once the value is assigned through InnerXml
-            // below.
-            configValue = @"metadata=res://*/DMModel4SqlLite.csdl|res://*/DMModel4SqlLite.ssdl|res://*/DMModel4SqlLite.msl;provider=System.Data.SQLite;provider connection string=&quot;data source=" + installPath.Substring(0, installPath.Length - 1) + "DocumentmanagerBase.db&quot;";
+            // value is plain text: the attribute assignment below escapes it for XML.
+            configValue = @"metadata=res://*/DMModel4SqlLite.csdl|res://*/DMModel4SqlLite.ssdl|res://*/DMModel4SqlLite.msl;provider=System.Data.SQLite;provider connection string=""data source=" + installPath.Substring(0, installPath.Length - 1) + "DocumentmanagerBase.db\"";
             #endregion
 
             #region Document Import
@@ -139,7 +138,7 @@ namespace DucomentManagerInstaller
             {
                 // This assumes the entry has a connectionString attribute; if it doesn't, this
                 // line throws a null reference exception.
-                xmlNode.Attributes["connectionString"].InnerXml = configValue;
+                xmlNode.Attributes["connectionString"].Value = configValue;
 
                 xmlConfigFile.Save(configFilePath);
             }

@@ -38,24 +38,27 @@ namespace DocumentManager.Tests
         {
             using (var folder = new TestFolder())
             {
+                // An install folder whose name holds an ampersand.
+                string target = Path.Combine(folder.Path, "R&D");
+                Directory.CreateDirectory(target);
                 // Every program's config as the build lays it into bin/.
                 string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin");
                 foreach (string program in Programs)
                 {
-                    File.Copy(Path.Combine(built, program + ".exe.config"), Path.Combine(folder.Path, program + ".exe.config"));
+                    File.Copy(Path.Combine(built, program + ".exe.config"), Path.Combine(target, program + ".exe.config"));
                 }
-                Install(folder.Path);
+                Install(target);
                 foreach (string program in Programs)
                 {
-                    Assert.Equal("metadata=res://*/DMModel4SqlLite.csdl|res://*/DMModel4SqlLite.ssdl|res://*/DMModel4SqlLite.msl;provider=System.Data.SQLite;provider connection string=\"data source=" + folder.Path + "/DocumentmanagerBase.db\"",
-                        Entry(Path.Combine(folder.Path, program + ".exe.config")));
+                    Assert.Equal("metadata=res://*/DMModel4SqlLite.csdl|res://*/DMModel4SqlLite.ssdl|res://*/DMModel4SqlLite.msl;provider=System.Data.SQLite;provider connection string=\"data source=" + target + "/DocumentmanagerBase.db\"",
+                        Entry(Path.Combine(target, program + ".exe.config")));
                 }
 
-                File.Delete(Path.Combine(folder.Path, "EmailSystem.exe.config"));
-                Assert.ThrowsAny<IOException>(() => Install(folder.Path));
+                File.Delete(Path.Combine(target, "EmailSystem.exe.config"));
+                Assert.ThrowsAny<IOException>(() => Install(target));
 
-                File.WriteAllText(Path.Combine(folder.Path, "EmailSystem.exe.config"), "<configuration><connectionStrings /></configuration>");
-                var error = Assert.Throws<ArgumentException>(() => Install(folder.Path));
+                File.WriteAllText(Path.Combine(target, "EmailSystem.exe.config"), "<configuration><connectionStrings /></configuration>");
+                var error = Assert.Throws<ArgumentException>(() => Install(target));
                 Assert.Contains("EmailSystem.exe.config", error.Message);
             }
         }
