@@ -272,9 +272,8 @@ namespace RepeatDocumentCheck
                 modifyDateList.Add(docDuplicatedList[i].GroupKey.ModifyDate);
             }
 
-            // Each field is tested against its own list. A file qualifies when its name, size and
-            // date each occur in some duplicate key, even keys of different groups.
-            var docAvailiableDuplicateList = availiableFileList.Where(c => docNameList.Contains(c.DocName) && docSizeList.Contains(c.DocSize) && modifyDateList.Contains(c.ModifyDate));
+            // A file qualifies when its name, size and date together are one duplicate key.
+            var docAvailiableDuplicateList = availiableFileList.Where(c => Enumerable.Range(0, docNameList.Count).Any(i => docNameList[i] == c.DocName && docSizeList[i] == c.DocSize && modifyDateList[i] == c.ModifyDate));
             //找出大小相同、名称相近的其他文件，一起加到结果集
             var falseRemoveFiles = (from c in availiableFileList
                                     from d in availiableFileList
@@ -439,9 +438,9 @@ namespace RepeatDocumentCheck
                         }
                         b.ValueMember = "DocumentID";
                         b.DisplayMember = "Outline";
-                        // This branch tests whether the head's full name occurs anywhere in the
-                        // row's name. The UI-thread branch below tests a base-name prefix.
-                        if (buffer.DocName != null && pkg.DocName.IndexOf(buffer.DocName) > -1) //mmk2/mmk1
+                        // As in the UI-thread branch below, a row whose base name starts with the
+                        // head's base name joins the head's group.
+                        if (buffer.DocName != null && Path.GetFileNameWithoutExtension(pkg.DocName).StartsWith(Path.GetFileNameWithoutExtension(buffer.DocName))) //mmk2/mmk1
                         {
                             buffer.ChildList.Add(pkg);
                         }
@@ -512,10 +511,14 @@ namespace RepeatDocumentCheck
         /// <param name="e"></param>
         private void bgWorder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Runs on the UI thread after DoWork returns or throws, and restores whichever button
-            // the scan disabled.
+            // Runs on the UI thread after DoWork returns or throws, restores whichever button
+            // the scan disabled, and shows the error of a scan that threw.
             CheckTimer.Stop();
             processTime.Text = processTime.Text.Replace("扫描中", "扫描结束");
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
             if (SelectType == ScanType.Duplicate)
             {
                 btn_ScanDuplicate.Enabled = true;

@@ -127,12 +127,12 @@ namespace RepeatDocumentCheck
             if (ExternelDupList.Count > 0)
             {
                 // Inner join on DocSize, so only external and local documents of exactly equal
-                // size are paired; one external document can yield several matches, and a local
-                // one can appear more than once.
+                // size are paired; one external document can yield several matches, and each
+                // local one is listed once.
                 List<UserDocuments> values = ExternelDupList.Join(availiableDocs, b => b.DocSize, c => c.DocSize, (b, c) => new { b, c })
                     .Where(a => (Path.GetFileNameWithoutExtension(a.c.DocName).StartsWith(Path.GetFileNameWithoutExtension(a.b.DocName)) 
                         || Path.GetFileNameWithoutExtension(a.b.DocName).StartsWith(Path.GetFileNameWithoutExtension(a.c.DocName))) && a.b.DocPath != a.c.DocPath)
-                    .Select(a => a.c).ToList();
+                    .Select(a => a.c).Distinct().ToList();
                 UpdatePanel(values);
             }
         }

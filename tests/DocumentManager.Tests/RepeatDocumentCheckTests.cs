@@ -57,12 +57,20 @@ namespace DocumentManager.Tests
             using (var board = new CheckBoard())
             {
                 Seed(folder);
+                // A second group, and a file with the name of the first and the size and date of
+                // the second: a duplicate of neither.
+                var day = new DateTime(2020, 2, 2);
+                AddDocument(folder, 10, "zz.doc", "/p1", 300, day);
+                AddDocument(folder, 11, "zz.doc", "/p2", 300, day);
+                AddDocument(folder, 12, "mmk1.doc", "/p3", 300, day);
                 board.Show();
                 Scan(board, "btn_ScanDuplicate_Click");
-                var group = Groups(board).Single();
-                Assert.Equal("mmk1.doc", group.DocName);
+                var groups = Groups(board);
+                Assert.Equal(new[] { "mmk1.doc", "zz.doc" }, groups.Select(g => g.DocName));
+                var group = groups[0];
                 Assert.Equal(new long[] { 1, 2 }, group.ChildList.Select(d => d.DocumentID).OrderBy(i => i));
-                Assert.Equal("1", UI.Get<Label>(board, "lbl_SummaryLength").Text);
+                Assert.Equal(new long[] { 10, 11 }, groups[1].ChildList.Select(d => d.DocumentID).OrderBy(i => i));
+                Assert.Equal("2", UI.Get<Label>(board, "lbl_SummaryLength").Text);
 
                 var summary = UI.Get<CheckedListBox>(board, "cbList_CheckSummary");
                 summary.SelectedIndex = 0;
@@ -80,9 +88,10 @@ namespace DocumentManager.Tests
             using (var board = new CheckBoard())
             {
                 Seed(folder);
-                // A second pair whose dates fall between plan.doc's must not split either group.
+                // A second pair whose dates fall between plan.doc's must not split either group,
+                // and a name that only starts with the other's joins its group.
                 AddDocument(folder, 7, "memo.doc", "/p1", 20000, new DateTime(2020, 1, 1, 6, 0, 0));
-                AddDocument(folder, 8, "memo.doc", "/p2", 21000, new DateTime(2020, 1, 1, 18, 0, 0));
+                AddDocument(folder, 8, "memo2.doc", "/p2", 21000, new DateTime(2020, 1, 1, 18, 0, 0));
                 board.Show();
                 Scan(board, "btn_ScanAlike_Click");
                 var groups = Groups(board);
