@@ -34,6 +34,8 @@ namespace DocumentManagerCommon
                 }
                 mo.Dispose();
             }
+            moc.Dispose();
+            mc.Dispose();
             return macAddress;
         }
     }

@@ -8,7 +8,7 @@ using System.Net.NetworkInformation;
 
 namespace System.Management
 {
-    public class ManagementClass
+    public class ManagementClass : IDisposable
     {
         private readonly string className;
 
@@ -38,6 +38,10 @@ namespace System.Management
                 }
             }
             return new ManagementObjectCollection(list);
+        }
+
+        public void Dispose()
+        {
         }
     }
 
