@@ -233,7 +233,7 @@ namespace DocumentImport
             this.skinUI.ToolBar = true;
             this.skinUI.TrackBar = true;
             // 
-            // Form1
+            // DocumentImport
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
