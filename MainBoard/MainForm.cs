@@ -40,8 +40,7 @@ namespace MainBoard
         {
             try
             {
-                string macAdress = string.Empty;
-                macAdress = Utilities.GetMacAddress();
+                string macAdress = Utilities.GetMacAddress();
 
                 DMCommon4SqlServer.UserInfo user;
                 using (DMBaseEntities4SqlServer dbEngine = new DMBaseEntities4SqlServer())
@@ -167,27 +166,27 @@ namespace MainBoard
         {
             using (DMBaseEntities4SqlLite dbEngine = new DMBaseEntities4SqlLite())
             {
-                var LogListArray = (from c in dbEngine.FileSystemLog
-                                     orderby c.WatchTime descending
-                                     select c).ToList();
+                var logList = (from c in dbEngine.FileSystemLog
+                                orderby c.WatchTime descending
+                                select c).ToList();
 
                 // The comparer collapses the log so that each entry it treats as equal is handled
                 // once.
-                var distinctList = LogListArray.Distinct(new FileSystemLogNameComparer()).ToList();
+                var distinctList = logList.Distinct(new FileSystemLogNameComparer()).ToList();
                 List<DMCommon4SqlLite.UserDocuments> lstProcess = new List<DMCommon4SqlLite.UserDocuments>();
 
                 for (int i = 0; i < distinctList.Count(); i++)
                 {
-                    // LogListArray is ordered newest first, so this picks the latest log entry for
+                    // logList is ordered newest first, so this picks the latest log entry for
                     // that object name.
-                    var sss = LogListArray.FirstOrDefault(c => c.ObjectName.Equals(distinctList[i].ObjectName));
+                    var latestLog = logList.FirstOrDefault(c => c.ObjectName.Equals(distinctList[i].ObjectName));
                     // Files deleted or moved since they were logged are left out.
-                    if (System.IO.File.Exists(sss.ObjectName))
+                    if (System.IO.File.Exists(latestLog.ObjectName))
                     {
                         DMCommon4SqlLite.UserDocuments doc = new DMCommon4SqlLite.UserDocuments();
-                        doc.DocName = System.IO.Path.GetFileName(sss.ObjectName);
-                        doc.DocPath = System.IO.Path.GetDirectoryName(sss.ObjectName);
-                        System.IO.FileInfo file = new System.IO.FileInfo(sss.ObjectName);
+                        doc.DocName = System.IO.Path.GetFileName(latestLog.ObjectName);
+                        doc.DocPath = System.IO.Path.GetDirectoryName(latestLog.ObjectName);
+                        System.IO.FileInfo file = new System.IO.FileInfo(latestLog.ObjectName);
                         doc.DocSize = file.Length;
                         doc.ModifyDate = file.LastWriteTime;
                         lstProcess.Add(doc);
@@ -242,7 +241,7 @@ namespace MainBoard
                         // not split it: the marker ExternalCheck, then '*', then the full path of
                         // the XML list, joined with this host's separator, since Mono drops a
                         // backslash from the arguments.
-                        Process process = Process.Start
+                        Process.Start
                                     (ConfigurationManager.AppSettings["checkDuplicate"], 
                                             "\"ExternalCheck*" + Application.StartupPath + Path.DirectorySeparatorChar + "ScanDupListInfo.xml\"");
                     }
@@ -279,7 +278,7 @@ namespace MainBoard
             ClearProcess(ConfigurationManager.AppSettings["loginPrcess"]);
             // Setting keys are read exactly as written, such as "loginPrcess". They must match the
             // configuration file.
-            Process process = Process.Start(ConfigurationManager.AppSettings["loginFolder"]);
+            Process.Start(ConfigurationManager.AppSettings["loginFolder"]);
         }
         /// <summary>
         /// 点击注册按钮事件
@@ -289,7 +288,7 @@ namespace MainBoard
         private void btn_Reg_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["registerProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["registerFolder"]);
+            Process.Start(ConfigurationManager.AppSettings["registerFolder"]);
         }
         /// <summary>
         /// 点击找回密码按钮事件
@@ -299,7 +298,7 @@ namespace MainBoard
         private void btn_ForgotPwd_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["forgotPasswordProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["forgotPasswordFolder"]);
+            Process.Start(ConfigurationManager.AppSettings["forgotPasswordFolder"]);
         }
         /// <summary>
         /// 点击文档搬家按钮事件
@@ -309,7 +308,7 @@ namespace MainBoard
         private void btn_DocumentMove_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["documentMoveProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["documentMove"]);
+            Process.Start(ConfigurationManager.AppSettings["documentMove"]);
         }
         /// <summary>
         /// 点击重复检测按钮事件
@@ -319,7 +318,7 @@ namespace MainBoard
         private void btn_CheckDuplicate_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["checkDuplicateProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["checkDuplicate"]);
+            Process.Start(ConfigurationManager.AppSettings["checkDuplicate"]);
         }
         /// <summary>
         /// 点击文档导入按钮事件
@@ -329,7 +328,7 @@ namespace MainBoard
         private void btn_DocImport_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["documentImportProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["documentImport"]);
+            Process.Start(ConfigurationManager.AppSettings["documentImport"]);
         }
         /// <summary>
         /// 点击快捷搜索按钮事件
@@ -354,7 +353,7 @@ namespace MainBoard
         private void btn_DocSearch_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["documentSearchProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["documentSearch"]);
+            Process.Start(ConfigurationManager.AppSettings["documentSearch"]);
         }
         /// <summary>
         /// 点击文件列表按钮事件
@@ -364,7 +363,7 @@ namespace MainBoard
         private void btn_UserFolderManagement_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["userFolderManagementProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["userFolderManagement"]);
+            Process.Start(ConfigurationManager.AppSettings["userFolderManagement"]);
         }
         /// <summary>
         /// 点击文档目录
@@ -374,7 +373,7 @@ namespace MainBoard
         private void btn_SystemFolderManagemnt_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["systemFolderManagementProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["systemFolderManagement"]);
+            Process.Start(ConfigurationManager.AppSettings["systemFolderManagement"]);
         }
         /// <summary>
         /// 点击回收站按钮事件
@@ -384,7 +383,7 @@ namespace MainBoard
         private void btn_RecycleBin_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["documentRecycleBinProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["documentRecycleBin"]);
+            Process.Start(ConfigurationManager.AppSettings["documentRecycleBin"]);
         }
 
         private void btnContactList_Click(object sender, EventArgs e)
@@ -397,7 +396,7 @@ namespace MainBoard
                 return;
             }
             ClearProcess(ConfigurationManager.AppSettings["ContactInfoManagementProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["ContactInfoManagement"]);
+            Process.Start(ConfigurationManager.AppSettings["ContactInfoManagement"]);
         }
 
         private void btnEmail_Click(object sender, EventArgs e)
@@ -408,13 +407,13 @@ namespace MainBoard
                 return;
             }
             ClearProcess(ConfigurationManager.AppSettings["EmailSystemProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["EmailSystem"]);
+            Process.Start(ConfigurationManager.AppSettings["EmailSystem"]);
         }
 
         private void btnSystemConfig_Click(object sender, EventArgs e)
         {
             ClearProcess(ConfigurationManager.AppSettings["SoftwareSettingProcess"]);
-            Process process = Process.Start(ConfigurationManager.AppSettings["SoftwareSetting"]);
+            Process.Start(ConfigurationManager.AppSettings["SoftwareSetting"]);
         }
         /// <summary>
         /// 清除对应进程
@@ -471,9 +470,8 @@ namespace MainBoard
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void notifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void notifyIcon_MouseClick(object sender, MouseEventArgs e)
         {
-            // This handler is wired to MouseClick, so a single left click toggles the form.
             if (e.Button == MouseButtons.Left)
             {
                 if (this.Visible)

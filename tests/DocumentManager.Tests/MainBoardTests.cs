@@ -123,10 +123,10 @@ namespace DocumentManager.Tests
                 form.Close();
                 Assert.False(form.Visible);
                 var click = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
-                UI.Call(form, "notifyIcon_MouseDoubleClick", form, click);
+                UI.Call(form, "notifyIcon_MouseClick", form, click);
                 Assert.True(form.Visible);
                 Assert.Equal(FormWindowState.Normal, form.WindowState);
-                UI.Call(form, "notifyIcon_MouseDoubleClick", form, click);
+                UI.Call(form, "notifyIcon_MouseClick", form, click);
                 Assert.False(form.Visible);
             }
         }
