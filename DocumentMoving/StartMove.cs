@@ -134,7 +134,7 @@ namespace DocumentMoving
             using (DMBaseEntities4SqlLite documentObjects = new DMBaseEntities4SqlLite())
             {
                 string macAddress = Utilities.GetMacAddress();
-                SearchList = documentObjects.UserDocuments.Where(c => c.Flag == 0 && c.MachineCode == macAddress).ToList<UserDocuments>();
+                SearchList = documentObjects.UserDocuments.Where(c => c.Flag == (long)DocFlagEnums.New && c.MachineCode == macAddress).ToList();
                 if (SearchList.Count == 0)
                 {
                     setListValue("没有可以移动的文件");
@@ -283,7 +283,7 @@ namespace DocumentMoving
                         if (result2 == DialogResult.Yes)
                         {
                             bool successDelete = deleteOringinalFile(fileList4Move);
-                            if (successDelete == true)
+                            if (successDelete)
                             {
                                 setListValue("原文件已经删除");
                             }
@@ -314,7 +314,7 @@ namespace DocumentMoving
                     string path = Path.Combine(doc.DocPath, doc.DocName);
                     if (File.Exists(path))
                     {
-                        DeleteAPI.Delete(Path.Combine(doc.DocPath, doc.DocName));
+                        DeleteAPI.Delete(path);
                     }
                 }
                 result = true;
@@ -443,11 +443,10 @@ namespace DocumentMoving
                     // never offered for deletion.
                     fileList4Move.RemoveAll(c => !docPathDic4Update.ContainsKey(c.DocumentID));
 
-                    string macCode = Utilities.GetMacAddress();
                     // Only rows still at Flag 0 for this machine are touched. Flag 98 takes them
                     // out of the Flag == 0 query in scanFileFromDB, so a later scan does not pick
                     // them up again.
-                    var machineDocs = documentObjects.UserDocuments.Where(t => t.MachineCode == macCode && t.Flag == 0).ToList();
+                    var machineDocs = documentObjects.UserDocuments.Where(t => t.MachineCode == macAddress && t.Flag == (long)DocFlagEnums.New).ToList();
                     var list = machineDocs.Where(c => docPathDic4Update.ContainsKey(c.DocumentID));
                     foreach (UserDocuments select in list)
                     {
@@ -457,7 +456,7 @@ namespace DocumentMoving
                             // DocName) then still gives the full file path.
                             select.DocPath = docPathDic4Update[select.DocumentID] + Path.DirectorySeparatorChar;
                         }
-                        select.Flag = 98L;
+                        select.Flag = (long)DocFlagEnums.Moved;
                     }
 
                     var list4Dest = machineDocs.Where(c => docDestPathDic4Update.ContainsKey(c.DocumentID));
@@ -480,7 +479,7 @@ namespace DocumentMoving
                         if (conf == null)
                         {
                             conf = new SystemConfiguration();
-                            conf.ConfigurationKey = "ManageFolder";
+                            conf.ConfigurationKey = Common.ManageFolder;
                             conf.ConfigurationValue = manageFolder;
                             documentObjects.SystemConfiguration.AddObject(conf);
                         }
@@ -488,17 +487,17 @@ namespace DocumentMoving
                         {
                             conf.ConfigurationValue = manageFolder;
                         }
-                        SystemConfiguration fistMoved = documentObjects.SystemConfiguration.Where(p => p.ConfigurationKey == "IsMoved").FirstOrDefault<SystemConfiguration>();
-                        if (fistMoved == null)//没有记录表示没有被移动过
+                        SystemConfiguration firstMoved = documentObjects.SystemConfiguration.Where(p => p.ConfigurationKey == Common.MoveKey).FirstOrDefault();
+                        if (firstMoved == null)//没有记录表示没有被移动过
                         {
-                            fistMoved = new SystemConfiguration();
-                            fistMoved.ConfigurationKey = "IsMoved";
-                            fistMoved.ConfigurationValue = "1";
-                            documentObjects.SystemConfiguration.AddObject(fistMoved);
+                            firstMoved = new SystemConfiguration();
+                            firstMoved.ConfigurationKey = Common.MoveKey;
+                            firstMoved.ConfigurationValue = "1";
+                            documentObjects.SystemConfiguration.AddObject(firstMoved);
                         }
                         else
                         {
-                            fistMoved.ConfigurationValue = "1";
+                            firstMoved.ConfigurationValue = "1";
                         }
                     }
 
