@@ -42,7 +42,7 @@ namespace RepeatDocumentCheck
         /// Soft-delete marker. Rows carrying it are skipped by GetAvailiableDocuments, so marking a
         /// row hides it from every later scan.
         /// </summary>
-        const long DELETED_FLAG = 99; //已删除标记
+        const long DELETED_FLAG = (long)DocFlagEnums.Deleted; //已删除标记
         Dictionary<ScanType, string> TypeDic = new Dictionary<ScanType, string>();
 
         public CheckBoard()
@@ -237,11 +237,11 @@ namespace RepeatDocumentCheck
             List<UserDocuments> availiableFileList = new List<UserDocuments>(); //未删除的记录
             using (DMBaseEntities4SqlLite dmEntities = new DMBaseEntities4SqlLite())
             {
-                var macList = Utilities.GetMacAddress();
+                string macAddress = Utilities.GetMacAddress();
                 // Only rows not soft-deleted and catalogued under this machine's MAC string.
                 // ToList runs the query before the context is disposed at the end of the using
                 // block.
-                availiableFileList = dmEntities.UserDocuments.Where(c => c.Flag != DELETED_FLAG && c.MachineCode == (string)macList).ToList();
+                availiableFileList = dmEntities.UserDocuments.Where(c => c.Flag != DELETED_FLAG && c.MachineCode == macAddress).ToList();
             }
             return availiableFileList;
         }
@@ -275,16 +275,16 @@ namespace RepeatDocumentCheck
             // A file qualifies when its name, size and date together are one duplicate key.
             var docAvailiableDuplicateList = availiableFileList.Where(c => Enumerable.Range(0, docNameList.Count).Any(i => docNameList[i] == c.DocName && docSizeList[i] == c.DocSize && modifyDateList[i] == c.ModifyDate));
             //找出大小相同、名称相近的其他文件，一起加到结果集
-            var falseRemoveFiles = (from c in availiableFileList
-                                    from d in availiableFileList
-                                    where (c.DocSize == d.DocSize)
-                                    orderby c.DocName
-                                    where Path.GetFileNameWithoutExtension(c.DocName).StartsWith(Path.GetFileNameWithoutExtension(d.DocName))
-                                    || Path.GetFileNameWithoutExtension(d.DocName).StartsWith(Path.GetFileNameWithoutExtension(c.DocName))
-                                    where c.DocumentID != d.DocumentID
-                                    select c).Distinct().ToList();
+            var sameSizeAlikeNameFiles = (from c in availiableFileList
+                                          from d in availiableFileList
+                                          where (c.DocSize == d.DocSize)
+                                          orderby c.DocName
+                                          where Path.GetFileNameWithoutExtension(c.DocName).StartsWith(Path.GetFileNameWithoutExtension(d.DocName))
+                                          || Path.GetFileNameWithoutExtension(d.DocName).StartsWith(Path.GetFileNameWithoutExtension(c.DocName))
+                                          where c.DocumentID != d.DocumentID
+                                          select c).Distinct().ToList();
             // Union also removes rows found by both queries.
-            docAvailiableDuplicateList = docAvailiableDuplicateList.Union(falseRemoveFiles).OrderByDescending(c => c.ModifyDate); //进一步结合本轮循环的查询
+            docAvailiableDuplicateList = docAvailiableDuplicateList.Union(sameSizeAlikeNameFiles).OrderByDescending(c => c.ModifyDate); //进一步结合本轮循环的查询
             // OrderBy is a stable sort, so rows with the same name keep the newest-first order
             // from the previous step. The first of them becomes the group head that the delete
             // handlers keep.
@@ -341,7 +341,7 @@ namespace RepeatDocumentCheck
             alikeList = alikeList.Distinct(new UserDocumentAlikeComparer()).ToList();
 
             if (alikeList.Count() > 0) {
-                List<UserDocuments> resultList = alikeList.ToList<UserDocuments>();
+                List<UserDocuments> resultList = alikeList.ToList();
                 setListSummaryValue(cbList_CheckSummary, resultList, true, true);
                 UIDelegateMethods.SetTextValue(lbl_SummaryLength, cbList_CheckSummary.Items.Count.ToString(), Color.Red);
                 UIDelegateMethods.SetTextValue(lbl_DetailLength, "0", Color.Red);
