@@ -271,7 +271,7 @@ namespace DocumentImport
                     ctx.ExecuteStoreCommand("delete  from userdocuments");
                     var objSet = ctx.UserDocuments;
                     string macAddress = Utilities.GetMacAddress();
-                    foreach (DataRow row in ((DataTable)dtFileInfo).Rows)
+                    foreach (DataRow row in dtFileInfo.Rows)
                     {
                         userDocument = new UserDocuments();
                         userDocument.DocName = row["FileName"].ToString();
@@ -475,7 +475,7 @@ namespace DocumentImport
                 // name also keeps the file.
                 if (!string.IsNullOrEmpty(fileName))
                 {
-                    filelist = filelist.Where(s => s.Contains(txtFindFileName.Text)).ToList();
+                    filelist = filelist.Where(s => s.Contains(fileName)).ToList();
                 }
                 // Tasks finish in any order, so sorting gives a stable listing by full path.
                 filelist.Sort();

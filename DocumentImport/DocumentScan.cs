@@ -209,7 +209,7 @@ namespace DocumentImport
         List<DocumentType> serchDocType = new List<DocumentType>();
         private List<string> listUnScanFolder = new List<string>();
         private List<UserDocument> listUserDocument = new List<UserDocument>();
-        private string FolderPath = AppDomain.CurrentDomain.BaseDirectory.ToString();
+        private string FolderPath = AppDomain.CurrentDomain.BaseDirectory;
         private string SelectedDriver=string.Empty;
 
         /// <summary>
@@ -542,14 +542,12 @@ namespace DocumentImport
         /// </summary>
         private static string DateDiff(DateTime DateTime1, DateTime DateTime2)
         {
-            string dateDiff = null;
             TimeSpan ts1 = new TimeSpan(DateTime1.Ticks);
             TimeSpan ts2 = new TimeSpan(DateTime2.Ticks);
             // Duration makes the argument order irrelevant. Example: a 1 h 2 min 5 s span gives
             // "1小时2分钟5秒".
             TimeSpan ts = ts1.Subtract(ts2).Duration();
-            dateDiff = ts.Hours.ToString() + "小时" + ts.Minutes.ToString() + "分钟" + ts.Seconds.ToString() + "秒";
-            return dateDiff;
+            return ts.Hours.ToString() + "小时" + ts.Minutes.ToString() + "分钟" + ts.Seconds.ToString() + "秒";
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -568,7 +566,6 @@ namespace DocumentImport
                     // Cell indices follow the column order set in InitializeComponent: 0 check, 1
                     // 名称, 2 数量, 3 类型.
                     string fileType = dataGridScanInfo.Rows[i].Cells[3].Value.ToString();
-                    string typeName = dataGridScanInfo.Rows[i].Cells[2].Value.ToString();
                     var query = from g in listUserDocument
                                 group g by g.FileType into c
                                 select c;

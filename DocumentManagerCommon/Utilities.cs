@@ -26,7 +26,7 @@ namespace DocumentManagerCommon
             {
                 // Only adapters with IP enabled count; if several match, the last one enumerated
                 // wins, and with none the result is an empty string.
-                if (Convert.ToBoolean(mo["IPEnabled"]) == true)
+                if (Convert.ToBoolean(mo["IPEnabled"]))
                 {
                     macAddress = mo["MacAddress"].ToString();
                     // Colons become dashes, as in 00-1A-2B-3C-4D-5E.
