@@ -40,8 +40,8 @@ namespace RepeatDocumentCheck
             this.bgWorder = new System.ComponentModel.BackgroundWorker();
             this.label3 = new System.Windows.Forms.Label();
             this.lbl_SummaryType = new System.Windows.Forms.Label();
-            this.lklb_ClearDup = new System.Windows.Forms.LinkLabel();
-            this.lklb_ClearAlike = new System.Windows.Forms.LinkLabel();
+            this.lklb_ClearFileByGroup = new System.Windows.Forms.LinkLabel();
+            this.lklb_ClearFileByDetailItem = new System.Windows.Forms.LinkLabel();
             this.label5 = new System.Windows.Forms.Label();
             this.lbl_DetailType = new System.Windows.Forms.Label();
             this.lbl_SummaryLength = new System.Windows.Forms.Label();
@@ -121,24 +121,24 @@ namespace RepeatDocumentCheck
             this.lbl_SummaryType.Size = new System.Drawing.Size(65, 12);
             this.lbl_SummaryType.TabIndex = 3;
             this.lbl_SummaryType.Text = "组重复文件";
-            this.lklb_ClearDup.AutoSize = true;
-            this.lklb_ClearDup.Location = new System.Drawing.Point(630, 95);
-            this.lklb_ClearDup.Name = "lklb_ClearDup";
-            this.lklb_ClearDup.Size = new System.Drawing.Size(77, 12);
-            this.lklb_ClearDup.TabIndex = 4;
-            this.lklb_ClearDup.TabStop = true;
-            this.lklb_ClearDup.Text = "清除分组文档";
-            this.toolTip.SetToolTip(this.lklb_ClearDup, "点击此按钮，清除选中的重复文档。");
-            this.lklb_ClearDup.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lklb_ClearFileByGroup_LinkClicked);
-            this.lklb_ClearAlike.AutoSize = true;
-            this.lklb_ClearAlike.Location = new System.Drawing.Point(630, 329);
-            this.lklb_ClearAlike.Name = "lklb_ClearAlike";
-            this.lklb_ClearAlike.Size = new System.Drawing.Size(77, 12);
-            this.lklb_ClearAlike.TabIndex = 5;
-            this.lklb_ClearAlike.TabStop = true;
-            this.lklb_ClearAlike.Text = "清除明细文档";
-            this.toolTip.SetToolTip(this.lklb_ClearAlike, "点击此按钮，清除选中的相似文档。");
-            this.lklb_ClearAlike.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lklb_ClearFileByDetailItem_LinkClicked);
+            this.lklb_ClearFileByGroup.AutoSize = true;
+            this.lklb_ClearFileByGroup.Location = new System.Drawing.Point(630, 95);
+            this.lklb_ClearFileByGroup.Name = "lklb_ClearFileByGroup";
+            this.lklb_ClearFileByGroup.Size = new System.Drawing.Size(77, 12);
+            this.lklb_ClearFileByGroup.TabIndex = 4;
+            this.lklb_ClearFileByGroup.TabStop = true;
+            this.lklb_ClearFileByGroup.Text = "清除分组文档";
+            this.toolTip.SetToolTip(this.lklb_ClearFileByGroup, "点击此按钮，清除选中的重复文档。");
+            this.lklb_ClearFileByGroup.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lklb_ClearFileByGroup_LinkClicked);
+            this.lklb_ClearFileByDetailItem.AutoSize = true;
+            this.lklb_ClearFileByDetailItem.Location = new System.Drawing.Point(630, 329);
+            this.lklb_ClearFileByDetailItem.Name = "lklb_ClearFileByDetailItem";
+            this.lklb_ClearFileByDetailItem.Size = new System.Drawing.Size(77, 12);
+            this.lklb_ClearFileByDetailItem.TabIndex = 5;
+            this.lklb_ClearFileByDetailItem.TabStop = true;
+            this.lklb_ClearFileByDetailItem.Text = "清除明细文档";
+            this.toolTip.SetToolTip(this.lklb_ClearFileByDetailItem, "点击此按钮，清除选中的相似文档。");
+            this.lklb_ClearFileByDetailItem.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lklb_ClearFileByDetailItem_LinkClicked);
             this.label5.AutoSize = true;
             this.label5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label5.Location = new System.Drawing.Point(29, 329);
@@ -245,8 +245,8 @@ namespace RepeatDocumentCheck
             this.Controls.Add(this.lbl_SummaryLength);
             this.Controls.Add(this.lbl_DetailType);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.lklb_ClearAlike);
-            this.Controls.Add(this.lklb_ClearDup);
+            this.Controls.Add(this.lklb_ClearFileByDetailItem);
+            this.Controls.Add(this.lklb_ClearFileByGroup);
             this.Controls.Add(this.lbl_SummaryType);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.cblist_CheckDetail);
@@ -281,12 +281,8 @@ namespace RepeatDocumentCheck
         private System.ComponentModel.BackgroundWorker bgWorder;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label lbl_SummaryType;
-        private System.Windows.Forms.LinkLabel lklb_ClearDup;
-        /// <summary>
-        /// lklb_ClearAlike is wired to the detail-item delete handler, and lklb_ClearDup to the
-        /// group delete handler.
-        /// </summary>
-        private System.Windows.Forms.LinkLabel lklb_ClearAlike;
+        private System.Windows.Forms.LinkLabel lklb_ClearFileByGroup;
+        private System.Windows.Forms.LinkLabel lklb_ClearFileByDetailItem;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label lbl_DetailType;
         private System.Windows.Forms.Label lbl_SummaryLength;
