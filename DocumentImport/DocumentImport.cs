@@ -55,8 +55,9 @@ namespace DocumentImport
                 foreach (var item in listInfo)
                 {
                     // Every pattern in Suffix gets the "*" prefix, also those after a '|'.
-                    listOption.Add(new KeyValuePair<string, string>(item.TypeName, "*" + item.Suffix.Replace("|", "|*")));
-                    serchDocType.Add("*" + item.Suffix.Replace("|", "|*"));
+                    string pattern = "*" + item.Suffix.Replace("|", "|*");
+                    listOption.Add(new KeyValuePair<string, string>(item.TypeName, pattern));
+                    serchDocType.Add(pattern);
                     typeList.Add(item);
                 }
             }
