@@ -399,7 +399,7 @@ namespace DocumentImport
                     if (searchOpt == SearchOption.AllDirectories)
                     {
                         // Each subdirectory is walked by its own call with its own catch blocks.
-                        // An unreadable or vanished directory then yields an empty sequence for
+                        // An unreadable or vanished directory, or one whose listing fails, then yields an empty sequence for
                         // that branch instead of ending the whole search. Each listing is read
                         // here, inside those blocks. A linked folder is not walked (it may lead
                         // back up), nor is one that has vanished, whose attributes read as every flag.
@@ -408,7 +408,7 @@ namespace DocumentImport
                     //将数组与指定的集合连接
                     return dirs.Concat(Directory.EnumerateFiles(path, searchPattern).ToList());
                 }
-                catch (DirectoryNotFoundException)
+                catch (IOException)
                 {
                     return Enumerable.Empty<String>();
                 }

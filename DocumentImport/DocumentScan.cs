@@ -514,7 +514,7 @@ namespace DocumentImport
           SearchOption searchOpt)
         {
             // Each folder level has its own handlers, so a vanished, unreadable or over-long
-            // folder contributes no files instead of ending the whole walk.
+            // folder, or one whose listing fails, contributes no files instead of ending the whole walk.
             try
             {
                 var dirFiles = Enumerable.Empty<string>();
@@ -528,7 +528,7 @@ namespace DocumentImport
                     // as "*.gz". A file without an extension is tested as "*".
                     return dirFiles.Concat(Directory.EnumerateFiles(path, "*").Where(s => searchPattern.Contains("*" + Path.GetExtension(s))).ToList());
                 }
-                catch (DirectoryNotFoundException)
+                catch (IOException)
                 {
                     return Enumerable.Empty<string>();
                 }

@@ -75,16 +75,23 @@ namespace DocumentManager.Tests
                 }
                 File.Delete(ScanXml);
 
-                // A scan that fails, here on a file given as the folder, says so and binds nothing.
-                using (var dialogs = new Dialogs())
-                using (var scan = new DocumentScan(Path.Combine(folder.Path, "scan/p.pdf")))
+                // A scan that fails, here because a folder stands where its result is saved, says so and binds nothing.
+                Directory.CreateDirectory(ScanXml);
+                try
                 {
-                    scan.Show();
-                    UI.Until(() => dialogs.Texts.Count == 1);
-                    Assert.Null(UI.Get<DataGridView>(scan, "dataGridScanInfo").DataSource);
-                    Assert.Equal("", UI.Get<Label>(scan, "label1").Text);
+                    using (var dialogs = new Dialogs())
+                    using (var scan = new DocumentScan(Path.Combine(folder.Path, "scan")))
+                    {
+                        scan.Show();
+                        UI.Until(() => dialogs.Texts.Count == 1);
+                        Assert.Null(UI.Get<DataGridView>(scan, "dataGridScanInfo").DataSource);
+                        Assert.Equal("", UI.Get<Label>(scan, "label1").Text);
+                    }
                 }
-                File.Delete(ScanXml);
+                finally
+                {
+                    Directory.Delete(ScanXml);
+                }
 
                 // Started as the README says, all of the text after "Driver:" is the folder.
                 string bin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin");
